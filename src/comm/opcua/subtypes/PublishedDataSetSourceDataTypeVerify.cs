@@ -1,0 +1,25 @@
+using comm.opcua.structure;
+using System;
+using Google.FlatBuffers;
+
+namespace comm.opcua.subtypes {
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// Checks the optional tag at slot 4 and the source payload at slot 6.
+/// </summary>
+public static class PublishedDataSetSourceDataTypeVerify
+{
+  static public bool Verify(Google.FlatBuffers.Verifier verifier, uint tablePos)
+  {
+    // The union check reads the tag to choose which source checker runs.
+    return verifier.VerifyTableStart(tablePos)
+      && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.PublishedDataSetSourceDataType*/, 1, false)
+      && verifier.VerifyUnion(tablePos, 4, 6, comm.opcua.subtypesunion.PublishedDataSetSourceDataTypeVerify.Verify, false)
+      && verifier.VerifyTableEnd(tablePos);
+  }
+}
+
+}
