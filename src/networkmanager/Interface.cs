@@ -15,7 +15,7 @@ public struct Interface : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Interface GetRootAsInterface(ByteBuffer _bb) { return GetRootAsInterface(_bb, new Interface()); }
   public static Interface GetRootAsInterface(ByteBuffer _bb, Interface obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyInterface(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, InterfaceVerify.Verify); }
+  public static bool VerifyInterface(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, InterfaceVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Interface __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

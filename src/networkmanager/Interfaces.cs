@@ -15,7 +15,7 @@ public struct Interfaces : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Interfaces GetRootAsInterfaces(ByteBuffer _bb) { return GetRootAsInterfaces(_bb, new Interfaces()); }
   public static Interfaces GetRootAsInterfaces(ByteBuffer _bb, Interfaces obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyInterfaces(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, InterfacesVerify.Verify); }
+  public static bool VerifyInterfaces(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, InterfacesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Interfaces __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Mtu : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Mtu GetRootAsMtu(ByteBuffer _bb) { return GetRootAsMtu(_bb, new Mtu()); }
   public static Mtu GetRootAsMtu(ByteBuffer _bb, Mtu obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMtu(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MtuVerify.Verify); }
+  public static bool VerifyMtu(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MtuVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Mtu __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

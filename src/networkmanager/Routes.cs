@@ -15,7 +15,7 @@ public struct Routes : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Routes GetRootAsRoutes(ByteBuffer _bb) { return GetRootAsRoutes(_bb, new Routes()); }
   public static Routes GetRootAsRoutes(ByteBuffer _bb, Routes obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyRoutes(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, RoutesVerify.Verify); }
+  public static bool VerifyRoutes(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, RoutesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Routes __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

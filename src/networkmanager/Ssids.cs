@@ -15,7 +15,7 @@ public struct Ssids : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Ssids GetRootAsSsids(ByteBuffer _bb) { return GetRootAsSsids(_bb, new Ssids()); }
   public static Ssids GetRootAsSsids(ByteBuffer _bb, Ssids obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySsids(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SsidsVerify.Verify); }
+  public static bool VerifySsids(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SsidsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Ssids __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

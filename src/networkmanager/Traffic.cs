@@ -15,7 +15,7 @@ public struct Traffic : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Traffic GetRootAsTraffic(ByteBuffer _bb) { return GetRootAsTraffic(_bb, new Traffic()); }
   public static Traffic GetRootAsTraffic(ByteBuffer _bb, Traffic obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyTraffic(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, TrafficVerify.Verify); }
+  public static bool VerifyTraffic(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, TrafficVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Traffic __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

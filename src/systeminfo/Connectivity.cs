@@ -15,7 +15,7 @@ public struct Connectivity : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Connectivity GetRootAsConnectivity(ByteBuffer _bb) { return GetRootAsConnectivity(_bb, new Connectivity()); }
   public static Connectivity GetRootAsConnectivity(ByteBuffer _bb, Connectivity obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyConnectivity(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ConnectivityVerify.Verify); }
+  public static bool VerifyConnectivity(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ConnectivityVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Connectivity __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

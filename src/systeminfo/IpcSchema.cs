@@ -16,7 +16,7 @@ public struct Cores : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Cores GetRootAsCores(ByteBuffer _bb) { return GetRootAsCores(_bb, new Cores()); }
   public static Cores GetRootAsCores(ByteBuffer _bb, Cores obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCores(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CoresVerify.Verify); }
+  public static bool VerifyCores(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CoresVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Cores __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -142,7 +142,7 @@ public struct Cpu : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Cpu GetRootAsCpu(ByteBuffer _bb) { return GetRootAsCpu(_bb, new Cpu()); }
   public static Cpu GetRootAsCpu(ByteBuffer _bb, Cpu obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCpu(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CpuVerify.Verify); }
+  public static bool VerifyCpu(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CpuVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Cpu __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Kernel : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Kernel GetRootAsKernel(ByteBuffer _bb) { return GetRootAsKernel(_bb, new Kernel()); }
   public static Kernel GetRootAsKernel(ByteBuffer _bb, Kernel obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKernel(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KernelVerify.Verify); }
+  public static bool VerifyKernel(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KernelVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Kernel __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Security : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Security GetRootAsSecurity(ByteBuffer _bb) { return GetRootAsSecurity(_bb, new Security()); }
   public static Security GetRootAsSecurity(ByteBuffer _bb, Security obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySecurity(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SecurityVerify.Verify); }
+  public static bool VerifySecurity(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SecurityVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Security __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

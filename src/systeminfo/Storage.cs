@@ -15,7 +15,7 @@ public struct Storage : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Storage GetRootAsStorage(ByteBuffer _bb) { return GetRootAsStorage(_bb, new Storage()); }
   public static Storage GetRootAsStorage(ByteBuffer _bb, Storage obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyStorage(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, StorageVerify.Verify); }
+  public static bool VerifyStorage(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, StorageVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Storage __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

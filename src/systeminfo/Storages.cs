@@ -15,7 +15,7 @@ public struct Storages : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Storages GetRootAsStorages(ByteBuffer _bb) { return GetRootAsStorages(_bb, new Storages()); }
   public static Storages GetRootAsStorages(ByteBuffer _bb, Storages obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyStorages(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, StoragesVerify.Verify); }
+  public static bool VerifyStorages(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, StoragesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Storages __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

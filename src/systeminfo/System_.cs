@@ -15,7 +15,7 @@ public struct System : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static System GetRootAsSystem(ByteBuffer _bb) { return GetRootAsSystem(_bb, new System()); }
   public static System GetRootAsSystem(ByteBuffer _bb, System obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySystem(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SystemVerify.Verify); }
+  public static bool VerifySystem(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SystemVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public System __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -20,7 +20,7 @@ public struct DeviceCharacteristics : IFlatbufferObject
   /// The empty identifier and false mean no file identifier is checked and the buffer is not read
   /// as size-prefixed.
   /// </summary>
-  public static bool VerifyDeviceCharacteristics(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DeviceCharacteristicsVerify.Verify); }
+  public static bool VerifyDeviceCharacteristics(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DeviceCharacteristicsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DeviceCharacteristics __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -175,7 +175,7 @@ public struct DeviceSettings : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DeviceSettings GetRootAsDeviceSettings(ByteBuffer _bb) { return GetRootAsDeviceSettings(_bb, new DeviceSettings()); }
   public static DeviceSettings GetRootAsDeviceSettings(ByteBuffer _bb, DeviceSettings obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDeviceSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DeviceSettingsVerify.Verify); }
+  public static bool VerifyDeviceSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DeviceSettingsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DeviceSettings __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -287,7 +287,7 @@ public struct Ethernet : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Ethernet GetRootAsEthernet(ByteBuffer _bb) { return GetRootAsEthernet(_bb, new Ethernet()); }
   public static Ethernet GetRootAsEthernet(ByteBuffer _bb, Ethernet obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyEthernet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, EthernetVerify.Verify); }
+  public static bool VerifyEthernet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, EthernetVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Ethernet __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

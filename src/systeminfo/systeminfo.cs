@@ -15,7 +15,7 @@ namespace systeminfo
     public ByteBuffer ByteBuffer { get { return __p.bb; } }
     public static SystemInfo GetRootAsSystemInfo(ByteBuffer _bb) { return GetRootAsSystemInfo(_bb, new SystemInfo()); }
     public static SystemInfo GetRootAsSystemInfo(ByteBuffer _bb, SystemInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-    public static bool VerifySystemInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SystemInfoVerify.Verify); }
+    public static bool VerifySystemInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SystemInfoVerify.Verify); }
     public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     public SystemInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

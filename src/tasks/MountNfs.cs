@@ -15,7 +15,7 @@ public struct MountNfs : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static MountNfs GetRootAsMountNfs(ByteBuffer _bb) { return GetRootAsMountNfs(_bb, new MountNfs()); }
   public static MountNfs GetRootAsMountNfs(ByteBuffer _bb, MountNfs obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMountNfs(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MountNfsVerify.Verify); }
+  public static bool VerifyMountNfs(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MountNfsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MountNfs __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct MountSmb : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static MountSmb GetRootAsMountSmb(ByteBuffer _bb) { return GetRootAsMountSmb(_bb, new MountSmb()); }
   public static MountSmb GetRootAsMountSmb(ByteBuffer _bb, MountSmb obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMountSmb(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MountSmbVerify.Verify); }
+  public static bool VerifyMountSmb(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MountSmbVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MountSmb __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Unmount : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Unmount GetRootAsUnmount(ByteBuffer _bb) { return GetRootAsUnmount(_bb, new Unmount()); }
   public static Unmount GetRootAsUnmount(ByteBuffer _bb, Unmount obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyUnmount(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, UnmountVerify.Verify); }
+  public static bool VerifyUnmount(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, UnmountVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Unmount __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

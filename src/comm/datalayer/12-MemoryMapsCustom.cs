@@ -15,7 +15,7 @@ public struct MemoryMapsCustom : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static MemoryMapsCustom GetRootAsMemoryMapsCustom(ByteBuffer _bb) { return GetRootAsMemoryMapsCustom(_bb, new MemoryMapsCustom()); }
   public static MemoryMapsCustom GetRootAsMemoryMapsCustom(ByteBuffer _bb, MemoryMapsCustom obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMemoryMapsCustom(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MemoryMapsCustomVerify.Verify); }
+  public static bool VerifyMemoryMapsCustom(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MemoryMapsCustomVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MemoryMapsCustom __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

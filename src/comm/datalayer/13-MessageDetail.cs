@@ -15,7 +15,7 @@ public struct MessageDetail : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static MessageDetail GetRootAsMessageDetail(ByteBuffer _bb) { return GetRootAsMessageDetail(_bb, new MessageDetail()); }
   public static MessageDetail GetRootAsMessageDetail(ByteBuffer _bb, MessageDetail obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMessageDetail(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MessageDetailVerify.Verify); }
+  public static bool VerifyMessageDetail(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MessageDetailVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MessageDetail __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

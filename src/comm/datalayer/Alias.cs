@@ -14,7 +14,7 @@ public struct Aliases : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Aliases GetRootAsAliases(ByteBuffer _bb) { return GetRootAsAliases(_bb, new Aliases()); }
   public static Aliases GetRootAsAliases(ByteBuffer _bb, Aliases obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAliases(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AliasesVerify.Verify); }
+  public static bool VerifyAliases(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AliasesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Aliases __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct AliasGroup : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AliasGroup GetRootAsAliasGroup(ByteBuffer _bb) { return GetRootAsAliasGroup(_bb, new AliasGroup()); }
   public static AliasGroup GetRootAsAliasGroup(ByteBuffer _bb, AliasGroup obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAliasGroup(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AliasGroupVerify.Verify); }
+  public static bool VerifyAliasGroup(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AliasGroupVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AliasGroup __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct AllowedOperations : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AllowedOperations GetRootAsAllowedOperations(ByteBuffer _bb) { return GetRootAsAllowedOperations(_bb, new AllowedOperations()); }
   public static AllowedOperations GetRootAsAllowedOperations(ByteBuffer _bb, AllowedOperations obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAllowedOperations(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AllowedOperationsVerify.Verify); }
+  public static bool VerifyAllowedOperations(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AllowedOperationsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AllowedOperations __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct ArrayOfBool8 : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ArrayOfBool8 GetRootAsArrayOfBool8(ByteBuffer _bb) { return GetRootAsArrayOfBool8(_bb, new ArrayOfBool8()); }
   public static ArrayOfBool8 GetRootAsArrayOfBool8(ByteBuffer _bb, ArrayOfBool8 obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyArrayOfBool8(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfBool8Verify.Verify); }
+  public static bool VerifyArrayOfBool8(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfBool8Verify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfBool8 __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct NotifyInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static NotifyInfo GetRootAsNotifyInfo(ByteBuffer _bb) { return GetRootAsNotifyInfo(_bb, new NotifyInfo()); }
   public static NotifyInfo GetRootAsNotifyInfo(ByteBuffer _bb, NotifyInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyNotifyInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, NotifyInfoVerify.Verify); }
+  public static bool VerifyNotifyInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, NotifyInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public NotifyInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct RealtimeConfig : IFlatbufferObject
   /// The first 4 bytes at Position hold the root table's offset relative to Position.
   /// </summary>
   public static RealtimeConfig GetRootAsRealtimeConfig(ByteBuffer _bb, RealtimeConfig obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyRealtimeConfig(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, RealtimeConfigVerify.Verify); }
+  public static bool VerifyRealtimeConfig(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, RealtimeConfigVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public RealtimeConfig __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

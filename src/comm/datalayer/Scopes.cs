@@ -14,7 +14,7 @@ public struct Scopes : IFlatbufferObject
   /// The empty identifier skips the file identifier check, and false means the buffer has no size
   /// prefix.
   /// </summary>
-  public static bool VerifyScopes(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ScopesVerify.Verify); }
+  public static bool VerifyScopes(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ScopesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Scopes __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

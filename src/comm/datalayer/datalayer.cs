@@ -246,7 +246,7 @@ public struct ProviderStat : IFlatbufferObject
   /// The false argument means no size prefix is expected, so only buffers finished with
   /// FinishProviderStatBuffer pass.
   /// </summary>
-  public static bool VerifyProviderStat(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ProviderStatVerify.Verify); }
+  public static bool VerifyProviderStat(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ProviderStatVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ProviderStat __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -23,7 +23,7 @@ public struct AddressMap : IFlatbufferObject
   /// The empty string means the file identifier is not checked. Size-prefixed buffers are rejected
   /// because the flag passed is false.
   /// </summary>
-  public static bool VerifyAddressMap(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AddressMapVerify.Verify); }
+  public static bool VerifyAddressMap(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AddressMapVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AddressMap __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

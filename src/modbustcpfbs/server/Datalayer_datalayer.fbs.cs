@@ -11,7 +11,7 @@ public struct Instance : IFlatbufferObject
   public ByteBuffer ByteBuffer => __p.bb;
   public static Instance GetRootAsInstance(ByteBuffer _bb) { return GetRootAsInstance(_bb, new Instance()); }
   public static Instance GetRootAsInstance(ByteBuffer _bb, Instance obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyInstance(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, InstanceVerify.Verify); }
+  public static bool VerifyInstance(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, InstanceVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Instance __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -187,7 +187,7 @@ public struct ServerSubscription : IFlatbufferObject
   public ByteBuffer ByteBuffer => __p.bb;
   public static ServerSubscription GetRootAsServerSubscription(ByteBuffer _bb) { return GetRootAsServerSubscription(_bb, new ServerSubscription()); }
   public static ServerSubscription GetRootAsServerSubscription(ByteBuffer _bb, ServerSubscription obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyServerSubscription(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ServerSubscriptionVerify.Verify); }
+  public static bool VerifyServerSubscription(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ServerSubscriptionVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ServerSubscription __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

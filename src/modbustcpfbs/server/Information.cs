@@ -11,7 +11,7 @@ public struct Information : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Information GetRootAsInformation(ByteBuffer _bb) { return GetRootAsInformation(_bb, new Information()); }
   public static Information GetRootAsInformation(ByteBuffer _bb, Information obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyInformation(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, InformationVerify.Verify); }
+  public static bool VerifyInformation(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, InformationVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Information __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

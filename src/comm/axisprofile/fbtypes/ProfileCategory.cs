@@ -15,7 +15,7 @@ public struct ProfileCategory : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ProfileCategory GetRootAsProfileCategory(ByteBuffer _bb) { return GetRootAsProfileCategory(_bb, new ProfileCategory()); }
   public static ProfileCategory GetRootAsProfileCategory(ByteBuffer _bb, ProfileCategory obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyProfileCategory(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ProfileCategoryVerify.Verify); }
+  public static bool VerifyProfileCategory(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ProfileCategoryVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ProfileCategory __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

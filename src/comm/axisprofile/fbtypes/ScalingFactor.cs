@@ -19,7 +19,7 @@ public struct ScalingFactor : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ScalingFactor GetRootAsScalingFactor(ByteBuffer _bb) { return GetRootAsScalingFactor(_bb, new ScalingFactor()); }
   public static ScalingFactor GetRootAsScalingFactor(ByteBuffer _bb, ScalingFactor obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyScalingFactor(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ScalingFactorVerify.Verify); }
+  public static bool VerifyScalingFactor(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ScalingFactorVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ScalingFactor __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct dummyFbs : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static dummyFbs GetRootAsdummyFbs(ByteBuffer _bb) { return GetRootAsdummyFbs(_bb, new dummyFbs()); }
   public static dummyFbs GetRootAsdummyFbs(ByteBuffer _bb, dummyFbs obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifydummyFbs(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, dummyFbsVerify.Verify); }
+  public static bool VerifydummyFbs(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, dummyFbsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public dummyFbs __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct profileConfig : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static profileConfig GetRootAsprofileConfig(ByteBuffer _bb) { return GetRootAsprofileConfig(_bb, new profileConfig()); }
   public static profileConfig GetRootAsprofileConfig(ByteBuffer _bb, profileConfig obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyprofileConfig(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, profileConfigVerify.Verify); }
+  public static bool VerifyprofileConfig(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, profileConfigVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public profileConfig __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -202,7 +202,7 @@ public struct profileDeviceScalingType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static profileDeviceScalingType GetRootAsprofileDeviceScalingType(ByteBuffer _bb) { return GetRootAsprofileDeviceScalingType(_bb, new profileDeviceScalingType()); }
   public static profileDeviceScalingType GetRootAsprofileDeviceScalingType(ByteBuffer _bb, profileDeviceScalingType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyprofileDeviceScalingType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, profileDeviceScalingTypeVerify.Verify); }
+  public static bool VerifyprofileDeviceScalingType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, profileDeviceScalingTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public profileDeviceScalingType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -273,7 +273,7 @@ public struct profileScalingCfg : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static profileScalingCfg GetRootAsprofileScalingCfg(ByteBuffer _bb) { return GetRootAsprofileScalingCfg(_bb, new profileScalingCfg()); }
   public static profileScalingCfg GetRootAsprofileScalingCfg(ByteBuffer _bb, profileScalingCfg obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyprofileScalingCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, profileScalingCfgVerify.Verify); }
+  public static bool VerifyprofileScalingCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, profileScalingCfgVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public profileScalingCfg __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

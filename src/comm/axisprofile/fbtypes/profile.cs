@@ -15,7 +15,7 @@ public struct profile : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static profile GetRootAsprofile(ByteBuffer _bb) { return GetRootAsprofile(_bb, new profile()); }
   public static profile GetRootAsprofile(ByteBuffer _bb, profile obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool Verifyprofile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, profileVerify.Verify); }
+  public static bool Verifyprofile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, profileVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public profile __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -19,7 +19,7 @@ public struct profileScalingStrategy : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static profileScalingStrategy GetRootAsprofileScalingStrategy(ByteBuffer _bb) { return GetRootAsprofileScalingStrategy(_bb, new profileScalingStrategy()); }
   public static profileScalingStrategy GetRootAsprofileScalingStrategy(ByteBuffer _bb, profileScalingStrategy obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyprofileScalingStrategy(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, profileScalingStrategyVerify.Verify); }
+  public static bool VerifyprofileScalingStrategy(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, profileScalingStrategyVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public profileScalingStrategy __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct profileTypeData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static profileTypeData GetRootAsprofileTypeData(ByteBuffer _bb) { return GetRootAsprofileTypeData(_bb, new profileTypeData()); }
   public static profileTypeData GetRootAsprofileTypeData(ByteBuffer _bb, profileTypeData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyprofileTypeData(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, profileTypeDataVerify.Verify); }
+  public static bool VerifyprofileTypeData(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, profileTypeDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public profileTypeData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -17,7 +17,7 @@ public struct valueMapping : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static valueMapping GetRootAsvalueMapping(ByteBuffer _bb) { return GetRootAsvalueMapping(_bb, new valueMapping()); }
   public static valueMapping GetRootAsvalueMapping(ByteBuffer _bb, valueMapping obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyvalueMapping(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, valueMappingVerify.Verify); }
+  public static bool VerifyvalueMapping(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, valueMappingVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public valueMapping __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -19,7 +19,7 @@ public struct Exceptions : IFlatbufferObject
   /// Passes an empty identifier with the check disabled, so buffers are accepted whatever their
   /// file identifier.
   /// </summary>
-  public static bool VerifyExceptions(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ExceptionsVerify.Verify); }
+  public static bool VerifyExceptions(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ExceptionsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Exceptions __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct InterfaceList_ : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static InterfaceList_ GetRootAsInterfaceList_(ByteBuffer _bb) { return GetRootAsInterfaceList_(_bb, new InterfaceList_()); }
   public static InterfaceList_ GetRootAsInterfaceList_(ByteBuffer _bb, InterfaceList_ obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyInterfaceList_(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, InterfaceList_Verify.Verify); }
+  public static bool VerifyInterfaceList_(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, InterfaceList_Verify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public InterfaceList_ __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

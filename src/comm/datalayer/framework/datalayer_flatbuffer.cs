@@ -15,7 +15,7 @@ public struct BundleList : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static BundleList GetRootAsBundleList(ByteBuffer _bb) { return GetRootAsBundleList(_bb, new BundleList()); }
   public static BundleList GetRootAsBundleList(ByteBuffer _bb, BundleList obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyBundleList(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, BundleListVerify.Verify); }
+  public static bool VerifyBundleList(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, BundleListVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public BundleList __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -100,7 +100,7 @@ public struct Component : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Component GetRootAsComponent(ByteBuffer _bb) { return GetRootAsComponent(_bb, new Component()); }
   public static Component GetRootAsComponent(ByteBuffer _bb, Component obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyComponent(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ComponentVerify.Verify); }
+  public static bool VerifyComponent(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ComponentVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Component __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -294,7 +294,7 @@ public struct ComponentList : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ComponentList GetRootAsComponentList(ByteBuffer _bb) { return GetRootAsComponentList(_bb, new ComponentList()); }
   public static ComponentList GetRootAsComponentList(ByteBuffer _bb, ComponentList obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyComponentList(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ComponentListVerify.Verify); }
+  public static bool VerifyComponentList(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ComponentListVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ComponentList __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

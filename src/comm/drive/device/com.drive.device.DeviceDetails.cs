@@ -16,7 +16,7 @@ public struct DeviceDetails : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DeviceDetails GetRootAsDeviceDetails(ByteBuffer _bb) { return GetRootAsDeviceDetails(_bb, new DeviceDetails()); }
   public static DeviceDetails GetRootAsDeviceDetails(ByteBuffer _bb, DeviceDetails obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDeviceDetails(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DeviceDetailsVerify.Verify); }
+  public static bool VerifyDeviceDetails(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DeviceDetailsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DeviceDetails __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct ExportParFile : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ExportParFile GetRootAsExportParFile(ByteBuffer _bb) { return GetRootAsExportParFile(_bb, new ExportParFile()); }
   public static ExportParFile GetRootAsExportParFile(ByteBuffer _bb, ExportParFile obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyExportParFile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ExportParFileVerify.Verify); }
+  public static bool VerifyExportParFile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ExportParFileVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ExportParFile __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct ImportDeviceParFile : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ImportDeviceParFile GetRootAsImportDeviceParFile(ByteBuffer _bb) { return GetRootAsImportDeviceParFile(_bb, new ImportDeviceParFile()); }
   public static ImportDeviceParFile GetRootAsImportDeviceParFile(ByteBuffer _bb, ImportDeviceParFile obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyImportDeviceParFile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ImportDeviceParFileVerify.Verify); }
+  public static bool VerifyImportDeviceParFile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ImportDeviceParFileVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ImportDeviceParFile __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

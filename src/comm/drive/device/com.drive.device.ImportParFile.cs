@@ -16,7 +16,7 @@ public struct ImportParFile : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ImportParFile GetRootAsImportParFile(ByteBuffer _bb) { return GetRootAsImportParFile(_bb, new ImportParFile()); }
   public static ImportParFile GetRootAsImportParFile(ByteBuffer _bb, ImportParFile obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyImportParFile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ImportParFileVerify.Verify); }
+  public static bool VerifyImportParFile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ImportParFileVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ImportParFile __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct NetworkStatus : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static NetworkStatus GetRootAsNetworkStatus(ByteBuffer _bb) { return GetRootAsNetworkStatus(_bb, new NetworkStatus()); }
   public static NetworkStatus GetRootAsNetworkStatus(ByteBuffer _bb, NetworkStatus obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyNetworkStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, NetworkStatusVerify.Verify); }
+  public static bool VerifyNetworkStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, NetworkStatusVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public NetworkStatus __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

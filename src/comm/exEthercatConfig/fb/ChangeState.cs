@@ -19,7 +19,7 @@ public struct ChangeState : IFlatbufferObject
   /// position, so a buffer with a nonzero Position still resolves.
   /// </summary>
   public static ChangeState GetRootAsChangeState(ByteBuffer _bb, ChangeState obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyChangeState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ChangeStateVerify.Verify); }
+  public static bool VerifyChangeState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ChangeStateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ChangeState __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct CurrentState : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CurrentState GetRootAsCurrentState(ByteBuffer _bb) { return GetRootAsCurrentState(_bb, new CurrentState()); }
   public static CurrentState GetRootAsCurrentState(ByteBuffer _bb, CurrentState obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCurrentState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CurrentStateVerify.Verify); }
+  public static bool VerifyCurrentState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CurrentStateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CurrentState __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

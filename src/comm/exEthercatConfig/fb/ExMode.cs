@@ -14,7 +14,7 @@ public struct ExMode : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ExMode GetRootAsExMode(ByteBuffer _bb) { return GetRootAsExMode(_bb, new ExMode()); }
   public static ExMode GetRootAsExMode(ByteBuffer _bb, ExMode obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyExMode(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ExModeVerify.Verify); }
+  public static bool VerifyExMode(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ExModeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ExMode __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

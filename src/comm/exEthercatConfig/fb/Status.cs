@@ -14,7 +14,7 @@ public struct Status : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Status GetRootAsStatus(ByteBuffer _bb) { return GetRootAsStatus(_bb, new Status()); }
   public static Status GetRootAsStatus(ByteBuffer _bb, Status obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, StatusVerify.Verify); }
+  public static bool VerifyStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, StatusVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Status __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

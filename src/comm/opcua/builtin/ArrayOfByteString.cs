@@ -15,7 +15,7 @@ public struct ArrayOfByteString : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ArrayOfByteString GetRootAsArrayOfByteString(ByteBuffer _bb) { return GetRootAsArrayOfByteString(_bb, new ArrayOfByteString()); }
   public static ArrayOfByteString GetRootAsArrayOfByteString(ByteBuffer _bb, ArrayOfByteString obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyArrayOfByteString(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfByteStringVerify.Verify); }
+  public static bool VerifyArrayOfByteString(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfByteStringVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfByteString __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

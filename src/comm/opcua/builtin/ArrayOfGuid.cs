@@ -15,7 +15,7 @@ public struct ArrayOfGuid : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ArrayOfGuid GetRootAsArrayOfGuid(ByteBuffer _bb) { return GetRootAsArrayOfGuid(_bb, new ArrayOfGuid()); }
   public static ArrayOfGuid GetRootAsArrayOfGuid(ByteBuffer _bb, ArrayOfGuid obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyArrayOfGuid(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfGuidVerify.Verify); }
+  public static bool VerifyArrayOfGuid(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfGuidVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfGuid __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct ArrayOfLocalizedText : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ArrayOfLocalizedText GetRootAsArrayOfLocalizedText(ByteBuffer _bb) { return GetRootAsArrayOfLocalizedText(_bb, new ArrayOfLocalizedText()); }
   public static ArrayOfLocalizedText GetRootAsArrayOfLocalizedText(ByteBuffer _bb, ArrayOfLocalizedText obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyArrayOfLocalizedText(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfLocalizedTextVerify.Verify); }
+  public static bool VerifyArrayOfLocalizedText(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfLocalizedTextVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfLocalizedText __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

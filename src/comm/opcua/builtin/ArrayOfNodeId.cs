@@ -15,7 +15,7 @@ public struct ArrayOfNodeId : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ArrayOfNodeId GetRootAsArrayOfNodeId(ByteBuffer _bb) { return GetRootAsArrayOfNodeId(_bb, new ArrayOfNodeId()); }
   public static ArrayOfNodeId GetRootAsArrayOfNodeId(ByteBuffer _bb, ArrayOfNodeId obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyArrayOfNodeId(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfNodeIdVerify.Verify); }
+  public static bool VerifyArrayOfNodeId(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfNodeIdVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfNodeId __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct ArrayOfQualifiedName : IFlatbufferObject
   /// four-byte length first.
   /// </summary>
   public static ArrayOfQualifiedName GetRootAsArrayOfQualifiedName(ByteBuffer _bb, ArrayOfQualifiedName obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyArrayOfQualifiedName(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfQualifiedNameVerify.Verify); }
+  public static bool VerifyArrayOfQualifiedName(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfQualifiedNameVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfQualifiedName __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -13,7 +13,7 @@ public struct ArrayOfStatusCode : IFlatbufferObject
   /// size prefix.
   /// </summary>
   public static ArrayOfStatusCode GetRootAsArrayOfStatusCode(ByteBuffer _bb, ArrayOfStatusCode obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyArrayOfStatusCode(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfStatusCodeVerify.Verify); }
+  public static bool VerifyArrayOfStatusCode(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfStatusCodeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfStatusCode __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -13,7 +13,7 @@ public struct AutoRoot_iE851 : IFlatbufferObject
   /// The false argument means the buffer is checked as having no size prefix, matching what
   /// FinishAutoRoot_iE851Buffer produces.
   /// </summary>
-  public static bool VerifyAutoRoot_iE851(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AutoRoot_iE851Verify.Verify); }
+  public static bool VerifyAutoRoot_iE851(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AutoRoot_iE851Verify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AutoRoot_iE851 __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

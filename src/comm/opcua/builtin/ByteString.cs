@@ -9,7 +9,7 @@ public struct ByteString : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ByteString GetRootAsByteString(ByteBuffer _bb) { return GetRootAsByteString(_bb, new ByteString()); }
   public static ByteString GetRootAsByteString(ByteBuffer _bb, ByteString obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyByteString(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ByteStringVerify.Verify); }
+  public static bool VerifyByteString(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ByteStringVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ByteString __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -19,7 +19,7 @@ public struct Variant : IFlatbufferObject
   /// Verifies with no file identifier and no size prefix; buffers written by
   /// FinishSizePrefixedVariantBuffer will not pass this check.
   /// </summary>
-  public static bool VerifyVariant(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, VariantVerify.Verify); }
+  public static bool VerifyVariant(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, VariantVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Variant __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

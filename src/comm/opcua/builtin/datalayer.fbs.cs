@@ -162,7 +162,7 @@ public struct Guid : Google.FlatBuffers.IFlatbufferObject
   public Google.FlatBuffers.ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Guid GetRootAsGuid(Google.FlatBuffers.ByteBuffer _bb) { return GetRootAsGuid(_bb, new Guid()); }
   public static Guid GetRootAsGuid(Google.FlatBuffers.ByteBuffer _bb, Guid obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyGuid(Google.FlatBuffers.ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, GuidVerify.Verify); }
+  public static bool VerifyGuid(Google.FlatBuffers.ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, GuidVerify.Verify); }
   public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
   public Guid __assign(int _i, Google.FlatBuffers.ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct AddressPlaceholders : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AddressPlaceholders GetRootAsAddressPlaceholders(ByteBuffer _bb) { return GetRootAsAddressPlaceholders(_bb, new AddressPlaceholders()); }
   public static AddressPlaceholders GetRootAsAddressPlaceholders(ByteBuffer _bb, AddressPlaceholders obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAddressPlaceholders(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AddressPlaceholdersVerify.Verify); }
+  public static bool VerifyAddressPlaceholders(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AddressPlaceholdersVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AddressPlaceholders __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct ClientConfiguration : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ClientConfiguration GetRootAsClientConfiguration(ByteBuffer _bb) { return GetRootAsClientConfiguration(_bb, new ClientConfiguration()); }
   public static ClientConfiguration GetRootAsClientConfiguration(ByteBuffer _bb, ClientConfiguration obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyClientConfiguration(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ClientConfigurationVerify.Verify); }
+  public static bool VerifyClientConfiguration(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ClientConfigurationVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ClientConfiguration __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

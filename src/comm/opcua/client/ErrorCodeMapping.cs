@@ -15,7 +15,7 @@ public struct ErrorCodeMapping : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ErrorCodeMapping GetRootAsErrorCodeMapping(ByteBuffer _bb) { return GetRootAsErrorCodeMapping(_bb, new ErrorCodeMapping()); }
   public static ErrorCodeMapping GetRootAsErrorCodeMapping(ByteBuffer _bb, ErrorCodeMapping obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyErrorCodeMapping(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ErrorCodeMappingVerify.Verify); }
+  public static bool VerifyErrorCodeMapping(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ErrorCodeMappingVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ErrorCodeMapping __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

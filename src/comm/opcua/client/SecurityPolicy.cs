@@ -15,7 +15,7 @@ public struct SecurityPolicy : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SecurityPolicy GetRootAsSecurityPolicy(ByteBuffer _bb) { return GetRootAsSecurityPolicy(_bb, new SecurityPolicy()); }
   public static SecurityPolicy GetRootAsSecurityPolicy(ByteBuffer _bb, SecurityPolicy obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySecurityPolicy(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SecurityPolicyVerify.Verify); }
+  public static bool VerifySecurityPolicy(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SecurityPolicyVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SecurityPolicy __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

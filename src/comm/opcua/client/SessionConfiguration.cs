@@ -15,7 +15,7 @@ public struct SessionConfiguration : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SessionConfiguration GetRootAsSessionConfiguration(ByteBuffer _bb) { return GetRootAsSessionConfiguration(_bb, new SessionConfiguration()); }
   public static SessionConfiguration GetRootAsSessionConfiguration(ByteBuffer _bb, SessionConfiguration obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySessionConfiguration(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SessionConfigurationVerify.Verify); }
+  public static bool VerifySessionConfiguration(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SessionConfigurationVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SessionConfiguration __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct State : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static State GetRootAsState(ByteBuffer _bb) { return GetRootAsState(_bb, new State()); }
   public static State GetRootAsState(ByteBuffer _bb, State obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyState(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, StateVerify.Verify); }
+  public static bool VerifyState(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, StateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public State __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct SubscriptionConfiguration : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SubscriptionConfiguration GetRootAsSubscriptionConfiguration(ByteBuffer _bb) { return GetRootAsSubscriptionConfiguration(_bb, new SubscriptionConfiguration()); }
   public static SubscriptionConfiguration GetRootAsSubscriptionConfiguration(ByteBuffer _bb, SubscriptionConfiguration obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySubscriptionConfiguration(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SubscriptionConfigurationVerify.Verify); }
+  public static bool VerifySubscriptionConfiguration(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SubscriptionConfigurationVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SubscriptionConfiguration __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

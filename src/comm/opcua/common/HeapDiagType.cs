@@ -16,7 +16,7 @@ public struct HeapDiagType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static HeapDiagType GetRootAsHeapDiagType(ByteBuffer _bb) { return GetRootAsHeapDiagType(_bb, new HeapDiagType()); }
   public static HeapDiagType GetRootAsHeapDiagType(ByteBuffer _bb, HeapDiagType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyHeapDiagType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, HeapDiagTypeVerify.Verify); }
+  public static bool VerifyHeapDiagType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, HeapDiagTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public HeapDiagType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct ObjectPoolDiagType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ObjectPoolDiagType GetRootAsObjectPoolDiagType(ByteBuffer _bb) { return GetRootAsObjectPoolDiagType(_bb, new ObjectPoolDiagType()); }
   public static ObjectPoolDiagType GetRootAsObjectPoolDiagType(ByteBuffer _bb, ObjectPoolDiagType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyObjectPoolDiagType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ObjectPoolDiagTypeVerify.Verify); }
+  public static bool VerifyObjectPoolDiagType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ObjectPoolDiagTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ObjectPoolDiagType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

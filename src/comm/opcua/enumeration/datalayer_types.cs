@@ -24,7 +24,7 @@ public struct DataSetFieldContentMaskType : IFlatbufferObject
   /// The false argument means the buffer must not be size-prefixed. A buffer finished with
   /// FinishSizePrefixedDataSetFieldContentMaskTypeBuffer will not pass this check.
   /// </summary>
-  public static bool VerifyDataSetFieldContentMaskType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DataSetFieldContentMaskTypeVerify.Verify); }
+  public static bool VerifyDataSetFieldContentMaskType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DataSetFieldContentMaskTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DataSetFieldContentMaskType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -115,7 +115,7 @@ public struct MessageSecurityModeType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static MessageSecurityModeType GetRootAsMessageSecurityModeType(ByteBuffer _bb) { return GetRootAsMessageSecurityModeType(_bb, new MessageSecurityModeType()); }
   public static MessageSecurityModeType GetRootAsMessageSecurityModeType(ByteBuffer _bb, MessageSecurityModeType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMessageSecurityModeType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MessageSecurityModeTypeVerify.Verify); }
+  public static bool VerifyMessageSecurityModeType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MessageSecurityModeTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MessageSecurityModeType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

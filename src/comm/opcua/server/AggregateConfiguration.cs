@@ -14,7 +14,7 @@ public struct ArrayOfSecConfigType : IFlatbufferObject
   /// The 4 bytes at Position give the root table's offset from Position; nothing is verified here.
   /// </summary>
   public static ArrayOfSecConfigType GetRootAsArrayOfSecConfigType(ByteBuffer _bb, ArrayOfSecConfigType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyArrayOfSecConfigType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfSecConfigTypeVerify.Verify); }
+  public static bool VerifyArrayOfSecConfigType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfSecConfigTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfSecConfigType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

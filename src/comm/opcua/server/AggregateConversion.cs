@@ -11,7 +11,7 @@ public struct ArrayOfUserTokenType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ArrayOfUserTokenType GetRootAsArrayOfUserTokenType(ByteBuffer _bb) { return GetRootAsArrayOfUserTokenType(_bb, new ArrayOfUserTokenType()); }
   public static ArrayOfUserTokenType GetRootAsArrayOfUserTokenType(ByteBuffer _bb, ArrayOfUserTokenType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyArrayOfUserTokenType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfUserTokenTypeVerify.Verify); }
+  public static bool VerifyArrayOfUserTokenType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfUserTokenTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfUserTokenType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -18,7 +18,7 @@ public struct ArrayRedundancyAdditionalServer : IFlatbufferObject
   /// <summary>
   /// Expects no size prefix and checks no file identifier.
   /// </summary>
-  public static bool VerifyArrayRedundancyAdditionalServer(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayRedundancyAdditionalServerVerify.Verify); }
+  public static bool VerifyArrayRedundancyAdditionalServer(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayRedundancyAdditionalServerVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayRedundancyAdditionalServer __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -17,7 +17,7 @@ public struct BuildInfoType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static BuildInfoType GetRootAsBuildInfoType(ByteBuffer _bb) { return GetRootAsBuildInfoType(_bb, new BuildInfoType()); }
   public static BuildInfoType GetRootAsBuildInfoType(ByteBuffer _bb, BuildInfoType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyBuildInfoType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, BuildInfoTypeVerify.Verify); }
+  public static bool VerifyBuildInfoType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, BuildInfoTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public BuildInfoType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -49,7 +49,7 @@ public struct Mapping : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Mapping GetRootAsMapping(ByteBuffer _bb) { return GetRootAsMapping(_bb, new Mapping()); }
   public static Mapping GetRootAsMapping(ByteBuffer _bb, Mapping obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMapping(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MappingVerify.Verify); }
+  public static bool VerifyMapping(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MappingVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Mapping __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -155,7 +155,7 @@ public struct MirrorMapping : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static MirrorMapping GetRootAsMirrorMapping(ByteBuffer _bb) { return GetRootAsMirrorMapping(_bb, new MirrorMapping()); }
   public static MirrorMapping GetRootAsMirrorMapping(ByteBuffer _bb, MirrorMapping obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMirrorMapping(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MirrorMappingVerify.Verify); }
+  public static bool VerifyMirrorMapping(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MirrorMappingVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MirrorMapping __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

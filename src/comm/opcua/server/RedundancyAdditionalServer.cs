@@ -17,7 +17,7 @@ public struct RedundancyAdditionalServer : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static RedundancyAdditionalServer GetRootAsRedundancyAdditionalServer(ByteBuffer _bb) { return GetRootAsRedundancyAdditionalServer(_bb, new RedundancyAdditionalServer()); }
   public static RedundancyAdditionalServer GetRootAsRedundancyAdditionalServer(ByteBuffer _bb, RedundancyAdditionalServer obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyRedundancyAdditionalServer(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, RedundancyAdditionalServerVerify.Verify); }
+  public static bool VerifyRedundancyAdditionalServer(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, RedundancyAdditionalServerVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public RedundancyAdditionalServer __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

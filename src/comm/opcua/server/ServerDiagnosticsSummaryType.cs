@@ -26,7 +26,7 @@ public struct ServerDiagnosticsSummaryType : IFlatbufferObject
   /// identifier. Call this before GetRoot on bytes from outside the process, because the accessors
   /// do no bounds checks of their own.
   /// </summary>
-  public static bool VerifyServerDiagnosticsSummaryType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ServerDiagnosticsSummaryTypeVerify.Verify); }
+  public static bool VerifyServerDiagnosticsSummaryType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ServerDiagnosticsSummaryTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ServerDiagnosticsSummaryType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

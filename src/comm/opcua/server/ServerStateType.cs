@@ -14,7 +14,7 @@ public struct ServerStateType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ServerStateType GetRootAsServerStateType(ByteBuffer _bb) { return GetRootAsServerStateType(_bb, new ServerStateType()); }
   public static ServerStateType GetRootAsServerStateType(ByteBuffer _bb, ServerStateType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyServerStateType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ServerStateTypeVerify.Verify); }
+  public static bool VerifyServerStateType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ServerStateTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ServerStateType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct ServerStatusType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ServerStatusType GetRootAsServerStatusType(ByteBuffer _bb) { return GetRootAsServerStatusType(_bb, new ServerStatusType()); }
   public static ServerStatusType GetRootAsServerStatusType(ByteBuffer _bb, ServerStatusType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyServerStatusType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ServerStatusTypeVerify.Verify); }
+  public static bool VerifyServerStatusType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ServerStatusTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ServerStatusType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -17,7 +17,7 @@ public struct UserTokenType : IFlatbufferObject
   /// <summary>
   /// GetRoot reads without bounds checks, so received bytes should pass this check first.
   /// </summary>
-  public static bool VerifyUserTokenType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, comm.opcua.server.UserTokenTypeVerify.Verify); }
+  public static bool VerifyUserTokenType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, comm.opcua.server.UserTokenTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public UserTokenType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -13,7 +13,7 @@ public struct ArrayOfKeyValuePair : IFlatbufferObject
   /// <summary>
   /// false means the buffer carries no size prefix.
   /// </summary>
-  public static bool VerifyArrayOfKeyValuePair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ArrayOfKeyValuePairVerify.Verify); }
+  public static bool VerifyArrayOfKeyValuePair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ArrayOfKeyValuePairVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ArrayOfKeyValuePair __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

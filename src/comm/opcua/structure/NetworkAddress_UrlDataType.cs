@@ -15,7 +15,7 @@ public struct NetworkAddressDataType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static NetworkAddressDataType GetRootAsNetworkAddressDataType(ByteBuffer _bb) { return GetRootAsNetworkAddressDataType(_bb, new NetworkAddressDataType()); }
   public static NetworkAddressDataType GetRootAsNetworkAddressDataType(ByteBuffer _bb, NetworkAddressDataType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyNetworkAddressDataType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, NetworkAddressDataTypeVerify.Verify); }
+  public static bool VerifyNetworkAddressDataType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, NetworkAddressDataTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public NetworkAddressDataType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -100,7 +100,7 @@ public struct TargetVariablesDataType : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static TargetVariablesDataType GetRootAsTargetVariablesDataType(ByteBuffer _bb) { return GetRootAsTargetVariablesDataType(_bb, new TargetVariablesDataType()); }
   public static TargetVariablesDataType GetRootAsTargetVariablesDataType(ByteBuffer _bb, TargetVariablesDataType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyTargetVariablesDataType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, TargetVariablesDataTypeVerify.Verify); }
+  public static bool VerifyTargetVariablesDataType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, TargetVariablesDataTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public TargetVariablesDataType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct ChannelCfg : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ChannelCfg GetRootAsChannelCfg(ByteBuffer _bb) { return GetRootAsChannelCfg(_bb, new ChannelCfg()); }
   public static ChannelCfg GetRootAsChannelCfg(ByteBuffer _bb, ChannelCfg obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyChannelCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ChannelCfgVerify.Verify); }
+  public static bool VerifyChannelCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ChannelCfgVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ChannelCfg __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct DiagramCfg : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DiagramCfg GetRootAsDiagramCfg(ByteBuffer _bb) { return GetRootAsDiagramCfg(_bb, new DiagramCfg()); }
   public static DiagramCfg GetRootAsDiagramCfg(ByteBuffer _bb, DiagramCfg obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDiagramCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DiagramCfgVerify.Verify); }
+  public static bool VerifyDiagramCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DiagramCfgVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DiagramCfg __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct InfluxDB : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static InfluxDB GetRootAsInfluxDB(ByteBuffer _bb) { return GetRootAsInfluxDB(_bb, new InfluxDB()); }
   public static InfluxDB GetRootAsInfluxDB(ByteBuffer _bb, InfluxDB obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyInfluxDB(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, InfluxDBVerify.Verify); }
+  public static bool VerifyInfluxDB(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, InfluxDBVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public InfluxDB __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

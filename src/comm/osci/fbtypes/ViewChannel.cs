@@ -15,7 +15,7 @@ public struct ViewChannel : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ViewChannel GetRootAsViewChannel(ByteBuffer _bb) { return GetRootAsViewChannel(_bb, new ViewChannel()); }
   public static ViewChannel GetRootAsViewChannel(ByteBuffer _bb, ViewChannel obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyViewChannel(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ViewChannelVerify.Verify); }
+  public static bool VerifyViewChannel(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ViewChannelVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ViewChannel __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

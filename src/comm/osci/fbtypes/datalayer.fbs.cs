@@ -11,7 +11,7 @@ public struct Oscilloscope : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Oscilloscope GetRootAsOscilloscope(ByteBuffer _bb) { return GetRootAsOscilloscope(_bb, new Oscilloscope()); }
   public static Oscilloscope GetRootAsOscilloscope(ByteBuffer _bb, Oscilloscope obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyOscilloscope(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, OscilloscopeVerify.Verify); }
+  public static bool VerifyOscilloscope(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, OscilloscopeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Oscilloscope __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -93,7 +93,7 @@ public struct OscilloscopeCfg : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static OscilloscopeCfg GetRootAsOscilloscopeCfg(ByteBuffer _bb) { return GetRootAsOscilloscopeCfg(_bb, new OscilloscopeCfg()); }
   public static OscilloscopeCfg GetRootAsOscilloscopeCfg(ByteBuffer _bb, OscilloscopeCfg obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyOscilloscopeCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, OscilloscopeCfgVerify.Verify); }
+  public static bool VerifyOscilloscopeCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, OscilloscopeCfgVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public OscilloscopeCfg __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -251,7 +251,7 @@ public struct OscilloscopeRec : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static OscilloscopeRec GetRootAsOscilloscopeRec(ByteBuffer _bb) { return GetRootAsOscilloscopeRec(_bb, new OscilloscopeRec()); }
   public static OscilloscopeRec GetRootAsOscilloscopeRec(ByteBuffer _bb, OscilloscopeRec obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyOscilloscopeRec(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, OscilloscopeRecVerify.Verify); }
+  public static bool VerifyOscilloscopeRec(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, OscilloscopeRecVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public OscilloscopeRec __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Histogram : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Histogram GetRootAsHistogram(ByteBuffer _bb) { return GetRootAsHistogram(_bb, new Histogram()); }
   public static Histogram GetRootAsHistogram(ByteBuffer _bb, Histogram obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyHistogram(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, HistogramVerify.Verify); }
+  public static bool VerifyHistogram(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, HistogramVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Histogram __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -20,7 +20,7 @@ public struct Programs : IFlatbufferObject
   /// The false argument means no 4-byte size prefix is expected. This fits buffers made by
   /// FinishProgramsBuffer, not by the size-prefixed variant.
   /// </summary>
-  public static bool VerifyPrograms(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ProgramsVerify.Verify); }
+  public static bool VerifyPrograms(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ProgramsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Programs __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

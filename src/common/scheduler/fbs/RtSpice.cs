@@ -15,7 +15,7 @@ public struct DurationRt : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DurationRt GetRootAsDurationRt(ByteBuffer _bb) { return GetRootAsDurationRt(_bb, new DurationRt()); }
   public static DurationRt GetRootAsDurationRt(ByteBuffer _bb, DurationRt obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDurationRt(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DurationRtVerify.Verify); }
+  public static bool VerifyDurationRt(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DurationRtVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DurationRt __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

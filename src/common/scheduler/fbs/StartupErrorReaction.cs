@@ -13,7 +13,7 @@ public struct StartupErrorReaction : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static StartupErrorReaction GetRootAsStartupErrorReaction(ByteBuffer _bb) { return GetRootAsStartupErrorReaction(_bb, new StartupErrorReaction()); }
   public static StartupErrorReaction GetRootAsStartupErrorReaction(ByteBuffer _bb, StartupErrorReaction obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyStartupErrorReaction(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, StartupErrorReactionVerify.Verify); }
+  public static bool VerifyStartupErrorReaction(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, StartupErrorReactionVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public StartupErrorReaction __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

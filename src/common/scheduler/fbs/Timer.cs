@@ -15,7 +15,7 @@ public struct DurationTimer : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DurationTimer GetRootAsDurationTimer(ByteBuffer _bb) { return GetRootAsDurationTimer(_bb, new DurationTimer()); }
   public static DurationTimer GetRootAsDurationTimer(ByteBuffer _bb, DurationTimer obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDurationTimer(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DurationTimerVerify.Verify); }
+  public static bool VerifyDurationTimer(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DurationTimerVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DurationTimer __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

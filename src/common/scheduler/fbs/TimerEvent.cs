@@ -15,7 +15,7 @@ public struct ParameterEventTick : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ParameterEventTick GetRootAsParameterEventTick(ByteBuffer _bb) { return GetRootAsParameterEventTick(_bb, new ParameterEventTick()); }
   public static ParameterEventTick GetRootAsParameterEventTick(ByteBuffer _bb, ParameterEventTick obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyParameterEventTick(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ParameterEventTickVerify.Verify); }
+  public static bool VerifyParameterEventTick(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ParameterEventTickVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ParameterEventTick __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct Admin : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Admin GetRootAsAdmin(ByteBuffer _bb) { return GetRootAsAdmin(_bb, new Admin()); }
   public static Admin GetRootAsAdmin(ByteBuffer _bb, Admin obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAdmin(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AdminVerify.Verify); }
+  public static bool VerifyAdmin(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AdminVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Admin __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

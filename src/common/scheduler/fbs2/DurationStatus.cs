@@ -20,7 +20,7 @@ public struct DurationStatus : IFlatbufferObject
   /// Checks the bounds and offsets of the root and of every nested task entry, and returns false
   /// instead of throwing. Call it before using accessors on bytes received from elsewhere.
   /// </summary>
-  public static bool VerifyDurationStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DurationStatusVerify.Verify); }
+  public static bool VerifyDurationStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DurationStatusVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DurationStatus __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct ProgramConfiguration : IFlatbufferObject
   /// <summary>
   /// Checks the root and the Mode field's size and bounds, and returns false instead of throwing.
   /// </summary>
-  public static bool VerifyProgramConfiguration(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ProgramConfigurationVerify.Verify); }
+  public static bool VerifyProgramConfiguration(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ProgramConfigurationVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ProgramConfiguration __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -38,7 +38,7 @@ public struct WaitstateConfiguration : IFlatbufferObject
   /// The false argument means no size prefix is expected. This checks buffers finished with
   /// FinishWaitstateConfigurationBuffer, not the size-prefixed variant.
   /// </summary>
-  public static bool VerifyWaitstateConfiguration(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, WaitstateConfigurationVerify.Verify); }
+  public static bool VerifyWaitstateConfiguration(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, WaitstateConfigurationVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public WaitstateConfiguration __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -155,7 +155,7 @@ public struct WaitstateStatus : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static WaitstateStatus GetRootAsWaitstateStatus(ByteBuffer _bb) { return GetRootAsWaitstateStatus(_bb, new WaitstateStatus()); }
   public static WaitstateStatus GetRootAsWaitstateStatus(ByteBuffer _bb, WaitstateStatus obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyWaitstateStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, WaitstateStatusVerify.Verify); }
+  public static bool VerifyWaitstateStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, WaitstateStatusVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public WaitstateStatus __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -246,7 +246,7 @@ public struct CpuLoadMetrics : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CpuLoadMetrics GetRootAsCpuLoadMetrics(ByteBuffer _bb) { return GetRootAsCpuLoadMetrics(_bb, new CpuLoadMetrics()); }
   public static CpuLoadMetrics GetRootAsCpuLoadMetrics(ByteBuffer _bb, CpuLoadMetrics obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCpuLoadMetrics(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CpuLoadMetricsVerify.Verify); }
+  public static bool VerifyCpuLoadMetrics(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CpuLoadMetricsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CpuLoadMetrics __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

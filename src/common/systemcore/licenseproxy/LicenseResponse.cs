@@ -15,7 +15,7 @@ public struct LicenseResponse : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static LicenseResponse GetRootAsLicenseResponse(ByteBuffer _bb) { return GetRootAsLicenseResponse(_bb, new LicenseResponse()); }
   public static LicenseResponse GetRootAsLicenseResponse(ByteBuffer _bb, LicenseResponse obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyLicenseResponse(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, LicenseResponseVerify.Verify); }
+  public static bool VerifyLicenseResponse(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, LicenseResponseVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public LicenseResponse __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -19,7 +19,7 @@ namespace common.systemcore.licenseproxy
         /// The false argument means the buffer must not carry a size prefix, so output of
         /// FinishSizePrefixedLicenseCapabilitiesBuffer fails this check.
         /// </summary>
-        public static bool VerifyLicenseCapabilities(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, LicenseCapabilitiesVerify.Verify); }
+        public static bool VerifyLicenseCapabilities(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, LicenseCapabilitiesVerify.Verify); }
         public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
         public LicenseCapabilities __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -10,7 +10,7 @@ public struct AxsBrakingDistanceEx : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsBrakingDistanceEx GetRootAsAxsBrakingDistanceEx(ByteBuffer _bb) { return GetRootAsAxsBrakingDistanceEx(_bb, new AxsBrakingDistanceEx()); }
   public static AxsBrakingDistanceEx GetRootAsAxsBrakingDistanceEx(ByteBuffer _bb, AxsBrakingDistanceEx obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsBrakingDistanceEx(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsBrakingDistanceExVerify.Verify); }
+  public static bool VerifyAxsBrakingDistanceEx(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsBrakingDistanceExVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsBrakingDistanceEx __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

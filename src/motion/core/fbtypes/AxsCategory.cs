@@ -12,7 +12,7 @@ public struct AxsCategory : IFlatbufferObject
   /// size-prefixed buffer must be skipped past its prefix first.
   /// </summary>
   public static AxsCategory GetRootAsAxsCategory(ByteBuffer _bb, AxsCategory obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCategory(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCategoryVerify.Verify); }
+  public static bool VerifyAxsCategory(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCategoryVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCategory __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

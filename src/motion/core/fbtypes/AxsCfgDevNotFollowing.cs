@@ -15,7 +15,7 @@ public struct AxsCfgDevNotFollowing : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgDevNotFollowing GetRootAsAxsCfgDevNotFollowing(ByteBuffer _bb) { return GetRootAsAxsCfgDevNotFollowing(_bb, new AxsCfgDevNotFollowing()); }
   public static AxsCfgDevNotFollowing GetRootAsAxsCfgDevNotFollowing(ByteBuffer _bb, AxsCfgDevNotFollowing obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgDevNotFollowing(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgDevNotFollowingVerify.Verify); }
+  public static bool VerifyAxsCfgDevNotFollowing(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgDevNotFollowingVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgDevNotFollowing __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

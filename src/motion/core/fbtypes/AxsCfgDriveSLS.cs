@@ -15,7 +15,7 @@ public struct AxsCfgDriveSLS : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgDriveSLS GetRootAsAxsCfgDriveSLS(ByteBuffer _bb) { return GetRootAsAxsCfgDriveSLS(_bb, new AxsCfgDriveSLS()); }
   public static AxsCfgDriveSLS GetRootAsAxsCfgDriveSLS(ByteBuffer _bb, AxsCfgDriveSLS obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgDriveSLS(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgDriveSLSVerify.Verify); }
+  public static bool VerifyAxsCfgDriveSLS(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgDriveSLSVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgDriveSLS __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

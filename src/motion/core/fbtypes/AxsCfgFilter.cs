@@ -23,7 +23,7 @@ public struct AxsCfgFilter : IFlatbufferObject
   /// Checks offsets and field sizes before any accessor is trusted. An empty identifier means no
   /// file identifier is required.
   /// </summary>
-  public static bool VerifyAxsCfgFilter(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgFilterVerify.Verify); }
+  public static bool VerifyAxsCfgFilter(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgFilterVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgFilter __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct AxsCfgFunctions : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgFunctions GetRootAsAxsCfgFunctions(ByteBuffer _bb) { return GetRootAsAxsCfgFunctions(_bb, new AxsCfgFunctions()); }
   public static AxsCfgFunctions GetRootAsAxsCfgFunctions(ByteBuffer _bb, AxsCfgFunctions obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgFunctions(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgFunctionsVerify.Verify); }
+  public static bool VerifyAxsCfgFunctions(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgFunctionsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgFunctions __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct AxsCfgLimits : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgLimits GetRootAsAxsCfgLimits(ByteBuffer _bb) { return GetRootAsAxsCfgLimits(_bb, new AxsCfgLimits()); }
   public static AxsCfgLimits GetRootAsAxsCfgLimits(ByteBuffer _bb, AxsCfgLimits obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgLimits(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgLimitsVerify.Verify); }
+  public static bool VerifyAxsCfgLimits(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgLimitsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgLimits __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

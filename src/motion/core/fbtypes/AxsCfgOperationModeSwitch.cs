@@ -15,7 +15,7 @@ public struct AxsCfgOperationModeSwitch : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgOperationModeSwitch GetRootAsAxsCfgOperationModeSwitch(ByteBuffer _bb) { return GetRootAsAxsCfgOperationModeSwitch(_bb, new AxsCfgOperationModeSwitch()); }
   public static AxsCfgOperationModeSwitch GetRootAsAxsCfgOperationModeSwitch(ByteBuffer _bb, AxsCfgOperationModeSwitch obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgOperationModeSwitch(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgOperationModeSwitchVerify.Verify); }
+  public static bool VerifyAxsCfgOperationModeSwitch(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgOperationModeSwitchVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgOperationModeSwitch __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct AxsCfgPosMode : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgPosMode GetRootAsAxsCfgPosMode(ByteBuffer _bb) { return GetRootAsAxsCfgPosMode(_bb, new AxsCfgPosMode()); }
   public static AxsCfgPosMode GetRootAsAxsCfgPosMode(ByteBuffer _bb, AxsCfgPosMode obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgPosMode(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgPosModeVerify.Verify); }
+  public static bool VerifyAxsCfgPosMode(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgPosModeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgPosMode __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct AxsCfgProperties : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgProperties GetRootAsAxsCfgProperties(ByteBuffer _bb) { return GetRootAsAxsCfgProperties(_bb, new AxsCfgProperties()); }
   public static AxsCfgProperties GetRootAsAxsCfgProperties(ByteBuffer _bb, AxsCfgProperties obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgProperties(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgPropertiesVerify.Verify); }
+  public static bool VerifyAxsCfgProperties(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgPropertiesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgProperties __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct AxsCfgSingleErrorReaction : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgSingleErrorReaction GetRootAsAxsCfgSingleErrorReaction(ByteBuffer _bb) { return GetRootAsAxsCfgSingleErrorReaction(_bb, new AxsCfgSingleErrorReaction()); }
   public static AxsCfgSingleErrorReaction GetRootAsAxsCfgSingleErrorReaction(ByteBuffer _bb, AxsCfgSingleErrorReaction obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgSingleErrorReaction(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgSingleErrorReactionVerify.Verify); }
+  public static bool VerifyAxsCfgSingleErrorReaction(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgSingleErrorReactionVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgSingleErrorReaction __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct AxsStateFilterData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsStateFilterData GetRootAsAxsStateFilterData(ByteBuffer _bb) { return GetRootAsAxsStateFilterData(_bb, new AxsStateFilterData()); }
   public static AxsStateFilterData GetRootAsAxsStateFilterData(ByteBuffer _bb, AxsStateFilterData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsStateFilterData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsStateFilterDataVerify.Verify); }
+  public static bool VerifyAxsStateFilterData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsStateFilterDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsStateFilterData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct AxsStateSingleFilterData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsStateSingleFilterData GetRootAsAxsStateSingleFilterData(ByteBuffer _bb) { return GetRootAsAxsStateSingleFilterData(_bb, new AxsStateSingleFilterData()); }
   public static AxsStateSingleFilterData GetRootAsAxsStateSingleFilterData(ByteBuffer _bb, AxsStateSingleFilterData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsStateSingleFilterData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsStateSingleFilterDataVerify.Verify); }
+  public static bool VerifyAxsStateSingleFilterData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsStateSingleFilterDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsStateSingleFilterData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

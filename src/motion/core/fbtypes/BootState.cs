@@ -15,7 +15,7 @@ public struct BootState : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static BootState GetRootAsBootState(ByteBuffer _bb) { return GetRootAsBootState(_bb, new BootState()); }
   public static BootState GetRootAsBootState(ByteBuffer _bb, BootState obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyBootState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, BootStateVerify.Verify); }
+  public static bool VerifyBootState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, BootStateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public BootState __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -19,7 +19,7 @@ public struct CoordSysSettings : IFlatbufferObject
   /// <summary>
   /// The false argument means no size prefix is expected.
   /// </summary>
-  public static bool VerifyCoordSysSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CoordSysSettingsVerify.Verify); }
+  public static bool VerifyCoordSysSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CoordSysSettingsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CoordSysSettings __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -7,7 +7,7 @@ public struct DiagInfo : Google.FlatBuffers.IFlatbufferObject
   public Google.FlatBuffers.ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DiagInfo GetRootAsDiagInfo(Google.FlatBuffers.ByteBuffer _bb) { return GetRootAsDiagInfo(_bb, new DiagInfo()); }
   public static DiagInfo GetRootAsDiagInfo(Google.FlatBuffers.ByteBuffer _bb, DiagInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDiagInfo(Google.FlatBuffers.ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DiagInfoVerify.Verify); }
+  public static bool VerifyDiagInfo(Google.FlatBuffers.ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DiagInfoVerify.Verify); }
   public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
   public DiagInfo __assign(int _i, Google.FlatBuffers.ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -13,7 +13,7 @@ public struct DynamicLimits : Google.FlatBuffers.IFlatbufferObject
   /// Checks offsets and field bounds without throwing; run it on untrusted bytes before
   /// GetRootAsDynamicLimits, which reads without checks.
   /// </summary>
-  public static bool VerifyDynamicLimits(Google.FlatBuffers.ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DynamicLimitsVerify.Verify); }
+  public static bool VerifyDynamicLimits(Google.FlatBuffers.ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DynamicLimitsVerify.Verify); }
   public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
   public DynamicLimits __assign(int _i, Google.FlatBuffers.ByteBuffer _bb) { __init(_i, _bb); return this; }
 

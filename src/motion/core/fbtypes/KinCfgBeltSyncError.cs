@@ -13,7 +13,7 @@ public struct KinCfgBeltSyncError : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCfgBeltSyncError GetRootAsKinCfgBeltSyncError(ByteBuffer _bb) { return GetRootAsKinCfgBeltSyncError(_bb, new KinCfgBeltSyncError()); }
   public static KinCfgBeltSyncError GetRootAsKinCfgBeltSyncError(ByteBuffer _bb, KinCfgBeltSyncError obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCfgBeltSyncError(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCfgBeltSyncErrorVerify.Verify); }
+  public static bool VerifyKinCfgBeltSyncError(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCfgBeltSyncErrorVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCfgBeltSyncError __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -17,7 +17,7 @@ public struct KinCfgBeltSyncErrorType : IFlatbufferObject
   /// start at a finished (not size-prefixed) buffer, or the offset lands on the wrong bytes.
   /// </summary>
   public static KinCfgBeltSyncErrorType GetRootAsKinCfgBeltSyncErrorType(ByteBuffer _bb, KinCfgBeltSyncErrorType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCfgBeltSyncErrorType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCfgBeltSyncErrorTypeVerify.Verify); }
+  public static bool VerifyKinCfgBeltSyncErrorType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCfgBeltSyncErrorTypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCfgBeltSyncErrorType __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct KinCfgJntTrafoSingleParam : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCfgJntTrafoSingleParam GetRootAsKinCfgJntTrafoSingleParam(ByteBuffer _bb) { return GetRootAsKinCfgJntTrafoSingleParam(_bb, new KinCfgJntTrafoSingleParam()); }
   public static KinCfgJntTrafoSingleParam GetRootAsKinCfgJntTrafoSingleParam(ByteBuffer _bb, KinCfgJntTrafoSingleParam obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCfgJntTrafoSingleParam(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCfgJntTrafoSingleParamVerify.Verify); }
+  public static bool VerifyKinCfgJntTrafoSingleParam(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCfgJntTrafoSingleParamVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCfgJntTrafoSingleParam __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

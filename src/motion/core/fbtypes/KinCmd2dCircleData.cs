@@ -23,7 +23,7 @@ public struct KinCmd2dCircleData : IFlatbufferObject
   /// Checks with an empty identifier, so no file identifier is required; returns false instead of
   /// throwing on malformed input, and should run before reading bytes from outside.
   /// </summary>
-  public static bool VerifyKinCmd2dCircleData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmd2dCircleDataVerify.Verify); }
+  public static bool VerifyKinCmd2dCircleData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmd2dCircleDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmd2dCircleData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct KinCmd2dCircleDataPair : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCmd2dCircleDataPair GetRootAsKinCmd2dCircleDataPair(ByteBuffer _bb) { return GetRootAsKinCmd2dCircleDataPair(_bb, new KinCmd2dCircleDataPair()); }
   public static KinCmd2dCircleDataPair GetRootAsKinCmd2dCircleDataPair(ByteBuffer _bb, KinCmd2dCircleDataPair obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCmd2dCircleDataPair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmd2dCircleDataPairVerify.Verify); }
+  public static bool VerifyKinCmd2dCircleDataPair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmd2dCircleDataPairVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmd2dCircleDataPair __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -23,7 +23,7 @@ public struct KinCmd3dCircleData : IFlatbufferObject
   /// Uses an empty identifier, so no file identifier is required; returns false for malformed
   /// input, and should run before reading untrusted bytes.
   /// </summary>
-  public static bool VerifyKinCmd3dCircleData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmd3dCircleDataVerify.Verify); }
+  public static bool VerifyKinCmd3dCircleData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmd3dCircleDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmd3dCircleData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct KinCmd3dCircleDataPair : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCmd3dCircleDataPair GetRootAsKinCmd3dCircleDataPair(ByteBuffer _bb) { return GetRootAsKinCmd3dCircleDataPair(_bb, new KinCmd3dCircleDataPair()); }
   public static KinCmd3dCircleDataPair GetRootAsKinCmd3dCircleDataPair(ByteBuffer _bb, KinCmd3dCircleDataPair obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCmd3dCircleDataPair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmd3dCircleDataPairVerify.Verify); }
+  public static bool VerifyKinCmd3dCircleDataPair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmd3dCircleDataPairVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmd3dCircleDataPair __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct KinCmdOptActivePlaneData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCmdOptActivePlaneData GetRootAsKinCmdOptActivePlaneData(ByteBuffer _bb) { return GetRootAsKinCmdOptActivePlaneData(_bb, new KinCmdOptActivePlaneData()); }
   public static KinCmdOptActivePlaneData GetRootAsKinCmdOptActivePlaneData(ByteBuffer _bb, KinCmdOptActivePlaneData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCmdOptActivePlaneData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmdOptActivePlaneDataVerify.Verify); }
+  public static bool VerifyKinCmdOptActivePlaneData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmdOptActivePlaneDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmdOptActivePlaneData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct KinCmdOptAxsDynLimData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCmdOptAxsDynLimData GetRootAsKinCmdOptAxsDynLimData(ByteBuffer _bb) { return GetRootAsKinCmdOptAxsDynLimData(_bb, new KinCmdOptAxsDynLimData()); }
   public static KinCmdOptAxsDynLimData GetRootAsKinCmdOptAxsDynLimData(ByteBuffer _bb, KinCmdOptAxsDynLimData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCmdOptAxsDynLimData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmdOptAxsDynLimDataVerify.Verify); }
+  public static bool VerifyKinCmdOptAxsDynLimData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmdOptAxsDynLimDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmdOptAxsDynLimData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

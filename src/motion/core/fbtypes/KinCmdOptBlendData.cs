@@ -11,7 +11,7 @@ public struct KinCmdOptBlendData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCmdOptBlendData GetRootAsKinCmdOptBlendData(ByteBuffer _bb) { return GetRootAsKinCmdOptBlendData(_bb, new KinCmdOptBlendData()); }
   public static KinCmdOptBlendData GetRootAsKinCmdOptBlendData(ByteBuffer _bb, KinCmdOptBlendData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCmdOptBlendData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmdOptBlendDataVerify.Verify); }
+  public static bool VerifyKinCmdOptBlendData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmdOptBlendDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmdOptBlendData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

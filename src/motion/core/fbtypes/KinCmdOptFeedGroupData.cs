@@ -11,7 +11,7 @@ public struct KinCmdOptFeedGroupData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCmdOptFeedGroupData GetRootAsKinCmdOptFeedGroupData(ByteBuffer _bb) { return GetRootAsKinCmdOptFeedGroupData(_bb, new KinCmdOptFeedGroupData()); }
   public static KinCmdOptFeedGroupData GetRootAsKinCmdOptFeedGroupData(ByteBuffer _bb, KinCmdOptFeedGroupData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCmdOptFeedGroupData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmdOptFeedGroupDataVerify.Verify); }
+  public static bool VerifyKinCmdOptFeedGroupData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmdOptFeedGroupDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmdOptFeedGroupData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct KinCoordTransform : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCoordTransform GetRootAsKinCoordTransform(ByteBuffer _bb) { return GetRootAsKinCoordTransform(_bb, new KinCoordTransform()); }
   public static KinCoordTransform GetRootAsKinCoordTransform(ByteBuffer _bb, KinCoordTransform obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCoordTransform(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCoordTransformVerify.Verify); }
+  public static bool VerifyKinCoordTransform(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCoordTransformVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCoordTransform __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct KinGeoCfg : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinGeoCfg GetRootAsKinGeoCfg(ByteBuffer _bb) { return GetRootAsKinGeoCfg(_bb, new KinGeoCfg()); }
   public static KinGeoCfg GetRootAsKinGeoCfg(ByteBuffer _bb, KinGeoCfg obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinGeoCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinGeoCfgVerify.Verify); }
+  public static bool VerifyKinGeoCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinGeoCfgVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinGeoCfg __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct LoadSaveState : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static LoadSaveState GetRootAsLoadSaveState(ByteBuffer _bb) { return GetRootAsLoadSaveState(_bb, new LoadSaveState()); }
   public static LoadSaveState GetRootAsLoadSaveState(ByteBuffer _bb, LoadSaveState obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyLoadSaveState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, LoadSaveStateVerify.Verify); }
+  public static bool VerifyLoadSaveState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, LoadSaveStateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public LoadSaveState __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

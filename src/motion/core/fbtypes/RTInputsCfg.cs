@@ -15,7 +15,7 @@ public struct RTInputsCfg : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static RTInputsCfg GetRootAsRTInputsCfg(ByteBuffer _bb) { return GetRootAsRTInputsCfg(_bb, new RTInputsCfg()); }
   public static RTInputsCfg GetRootAsRTInputsCfg(ByteBuffer _bb, RTInputsCfg obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyRTInputsCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, RTInputsCfgVerify.Verify); }
+  public static bool VerifyRTInputsCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, RTInputsCfgVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public RTInputsCfg __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct SafeAreasExecErrReactionSettings : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SafeAreasExecErrReactionSettings GetRootAsSafeAreasExecErrReactionSettings(ByteBuffer _bb) { return GetRootAsSafeAreasExecErrReactionSettings(_bb, new SafeAreasExecErrReactionSettings()); }
   public static SafeAreasExecErrReactionSettings GetRootAsSafeAreasExecErrReactionSettings(ByteBuffer _bb, SafeAreasExecErrReactionSettings obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySafeAreasExecErrReactionSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SafeAreasExecErrReactionSettingsVerify.Verify); }
+  public static bool VerifySafeAreasExecErrReactionSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SafeAreasExecErrReactionSettingsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SafeAreasExecErrReactionSettings __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

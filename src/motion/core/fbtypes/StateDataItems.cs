@@ -15,7 +15,7 @@ public struct StateDataItems : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static StateDataItems GetRootAsStateDataItems(ByteBuffer _bb) { return GetRootAsStateDataItems(_bb, new StateDataItems()); }
   public static StateDataItems GetRootAsStateDataItems(ByteBuffer _bb, StateDataItems obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyStateDataItems(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, StateDataItemsVerify.Verify); }
+  public static bool VerifyStateDataItems(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, StateDataItemsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public StateDataItems __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

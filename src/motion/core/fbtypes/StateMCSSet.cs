@@ -15,7 +15,7 @@ public struct StateMCSSet : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static StateMCSSet GetRootAsStateMCSSet(ByteBuffer _bb) { return GetRootAsStateMCSSet(_bb, new StateMCSSet()); }
   public static StateMCSSet GetRootAsStateMCSSet(ByteBuffer _bb, StateMCSSet obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyStateMCSSet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, StateMCSSetVerify.Verify); }
+  public static bool VerifyStateMCSSet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, StateMCSSetVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public StateMCSSet __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

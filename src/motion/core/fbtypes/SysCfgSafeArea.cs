@@ -15,7 +15,7 @@ public struct SysCfgSafeArea : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SysCfgSafeArea GetRootAsSysCfgSafeArea(ByteBuffer _bb) { return GetRootAsSysCfgSafeArea(_bb, new SysCfgSafeArea()); }
   public static SysCfgSafeArea GetRootAsSysCfgSafeArea(ByteBuffer _bb, SysCfgSafeArea obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySysCfgSafeArea(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SysCfgSafeAreaVerify.Verify); }
+  public static bool VerifySysCfgSafeArea(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SysCfgSafeAreaVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SysCfgSafeArea __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

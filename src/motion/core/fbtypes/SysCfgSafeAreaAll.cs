@@ -15,7 +15,7 @@ public struct SysCfgSafeAreaAll : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SysCfgSafeAreaAll GetRootAsSysCfgSafeAreaAll(ByteBuffer _bb) { return GetRootAsSysCfgSafeAreaAll(_bb, new SysCfgSafeAreaAll()); }
   public static SysCfgSafeAreaAll GetRootAsSysCfgSafeAreaAll(ByteBuffer _bb, SysCfgSafeAreaAll obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySysCfgSafeAreaAll(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SysCfgSafeAreaAllVerify.Verify); }
+  public static bool VerifySysCfgSafeAreaAll(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SysCfgSafeAreaAllVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SysCfgSafeAreaAll __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

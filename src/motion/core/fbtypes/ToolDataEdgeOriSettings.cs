@@ -14,7 +14,7 @@ public struct ToolDataEdgeOriSettings : IFlatbufferObject
   /// position.
   /// </summary>
   public static ToolDataEdgeOriSettings GetRootAsToolDataEdgeOriSettings(ByteBuffer _bb, ToolDataEdgeOriSettings obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyToolDataEdgeOriSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ToolDataEdgeOriSettingsVerify.Verify); }
+  public static bool VerifyToolDataEdgeOriSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ToolDataEdgeOriSettingsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ToolDataEdgeOriSettings __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

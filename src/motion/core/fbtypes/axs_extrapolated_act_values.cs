@@ -20,7 +20,7 @@ public struct AxsExtrapolatedActualValues : IFlatbufferObject
   public static AxsExtrapolatedActualValues GetRootAsAxsExtrapolatedActualValues(ByteBuffer _bb) { return GetRootAsAxsExtrapolatedActualValues(_bb, new AxsExtrapolatedActualValues()); }
   public static AxsExtrapolatedActualValues GetRootAsAxsExtrapolatedActualValues(ByteBuffer _bb, AxsExtrapolatedActualValues obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
 
-  public static bool VerifyAxsExtrapolatedActualValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsExtrapolatedActualValuesVerify.Verify); }
+  public static bool VerifyAxsExtrapolatedActualValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsExtrapolatedActualValuesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsExtrapolatedActualValues __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -20,7 +20,7 @@ public struct AxsIpoValues : IFlatbufferObject
   public static AxsIpoValues GetRootAsAxsIpoValues(ByteBuffer _bb) { return GetRootAsAxsIpoValues(_bb, new AxsIpoValues()); }
   public static AxsIpoValues GetRootAsAxsIpoValues(ByteBuffer _bb, AxsIpoValues obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
 
-  public static bool VerifyAxsIpoValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsIpoValuesVerify.Verify); }
+  public static bool VerifyAxsIpoValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsIpoValuesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsIpoValues __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

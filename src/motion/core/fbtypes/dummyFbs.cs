@@ -8,7 +8,7 @@ public struct dummyFbs : Google.FlatBuffers.IFlatbufferObject
   public Google.FlatBuffers.ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static dummyFbs GetRootAsdummyFbs(Google.FlatBuffers.ByteBuffer _bb) { return GetRootAsdummyFbs(_bb, new dummyFbs()); }
   public static dummyFbs GetRootAsdummyFbs(Google.FlatBuffers.ByteBuffer _bb, dummyFbs obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifydummyFbs(Google.FlatBuffers.ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, dummyFbsVerify.Verify); }
+  public static bool VerifydummyFbs(Google.FlatBuffers.ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, dummyFbsVerify.Verify); }
   public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
   public dummyFbs __assign(int _i, Google.FlatBuffers.ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -19,7 +19,7 @@ public struct ExtMeaning : IFlatbufferObject
   /// An empty identifier and false mean the buffer is checked with no file identifier and no size
   /// prefix.
   /// </summary>
-  public static bool VerifyExtMeaning(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ExtMeaningVerify.Verify); }
+  public static bool VerifyExtMeaning(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ExtMeaningVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ExtMeaning __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -21,7 +21,7 @@ public struct KinCfg : IFlatbufferObject
   /// The empty identifier means no file identifier is checked, and false means the buffer is not
   /// expected to carry a size prefix.
   /// </summary>
-  public static bool VerifyKinCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCfgVerify.Verify); }
+  public static bool VerifyKinCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCfgVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCfg __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -17,7 +17,7 @@ public struct SysCfgToolDataAll : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SysCfgToolDataAll GetRootAsSysCfgToolDataAll(ByteBuffer _bb) { return GetRootAsSysCfgToolDataAll(_bb, new SysCfgToolDataAll()); }
   public static SysCfgToolDataAll GetRootAsSysCfgToolDataAll(ByteBuffer _bb, SysCfgToolDataAll obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySysCfgToolDataAll(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SysCfgToolDataAllVerify.Verify); }
+  public static bool VerifySysCfgToolDataAll(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SysCfgToolDataAllVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SysCfgToolDataAll __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -18,7 +18,7 @@ public struct SysCfgToolDataGroup : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SysCfgToolDataGroup GetRootAsSysCfgToolDataGroup(ByteBuffer _bb) { return GetRootAsSysCfgToolDataGroup(_bb, new SysCfgToolDataGroup()); }
   public static SysCfgToolDataGroup GetRootAsSysCfgToolDataGroup(ByteBuffer _bb, SysCfgToolDataGroup obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySysCfgToolDataGroup(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SysCfgToolDataGroupVerify.Verify); }
+  public static bool VerifySysCfgToolDataGroup(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SysCfgToolDataGroupVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SysCfgToolDataGroup __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

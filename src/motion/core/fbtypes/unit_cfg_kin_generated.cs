@@ -43,7 +43,7 @@ public struct UnitCfgKin : IFlatbufferObject
   /// Verifies with no file identifier and no size prefix, so a buffer from
   /// FinishSizePrefixedUnitCfgKinBuffer must have its prefix skipped first.
   /// </summary>
-  public static bool VerifyUnitCfgKin(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, UnitCfgKinVerify.Verify); }
+  public static bool VerifyUnitCfgKin(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, UnitCfgKinVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public UnitCfgKin __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -38,7 +38,7 @@ public struct UnitCfgObj : IFlatbufferObject
   /// Verifies with no file identifier and no size prefix, so size-prefixed buffers must have their
   /// prefix skipped first.
   /// </summary>
-  public static bool VerifyUnitCfgObj(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, UnitCfgObjVerify.Verify); }
+  public static bool VerifyUnitCfgObj(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, UnitCfgObjVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public UnitCfgObj __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

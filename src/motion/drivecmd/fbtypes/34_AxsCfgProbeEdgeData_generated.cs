@@ -19,7 +19,7 @@ public struct AxsCfgProbeEdgeData : IFlatbufferObject
   /// position.
   /// </summary>
   public static AxsCfgProbeEdgeData GetRootAsAxsCfgProbeEdgeData(ByteBuffer _bb, AxsCfgProbeEdgeData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgProbeEdgeData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgProbeEdgeDataVerify.Verify); }
+  public static bool VerifyAxsCfgProbeEdgeData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgProbeEdgeDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgProbeEdgeData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

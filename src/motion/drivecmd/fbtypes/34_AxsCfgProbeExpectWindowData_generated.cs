@@ -11,7 +11,7 @@ public struct AxsCfgProbeExpectWindowData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgProbeExpectWindowData GetRootAsAxsCfgProbeExpectWindowData(ByteBuffer _bb) { return GetRootAsAxsCfgProbeExpectWindowData(_bb, new AxsCfgProbeExpectWindowData()); }
   public static AxsCfgProbeExpectWindowData GetRootAsAxsCfgProbeExpectWindowData(ByteBuffer _bb, AxsCfgProbeExpectWindowData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgProbeExpectWindowData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgProbeExpectWindowDataVerify.Verify); }
+  public static bool VerifyAxsCfgProbeExpectWindowData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgProbeExpectWindowDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgProbeExpectWindowData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct AxsCfgProbeMarkerFailureData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgProbeMarkerFailureData GetRootAsAxsCfgProbeMarkerFailureData(ByteBuffer _bb) { return GetRootAsAxsCfgProbeMarkerFailureData(_bb, new AxsCfgProbeMarkerFailureData()); }
   public static AxsCfgProbeMarkerFailureData GetRootAsAxsCfgProbeMarkerFailureData(ByteBuffer _bb, AxsCfgProbeMarkerFailureData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgProbeMarkerFailureData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgProbeMarkerFailureDataVerify.Verify); }
+  public static bool VerifyAxsCfgProbeMarkerFailureData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgProbeMarkerFailureDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgProbeMarkerFailureData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct AxsCfgProbeSignalData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgProbeSignalData GetRootAsAxsCfgProbeSignalData(ByteBuffer _bb) { return GetRootAsAxsCfgProbeSignalData(_bb, new AxsCfgProbeSignalData()); }
   public static AxsCfgProbeSignalData GetRootAsAxsCfgProbeSignalData(ByteBuffer _bb, AxsCfgProbeSignalData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgProbeSignalData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgProbeSignalDataVerify.Verify); }
+  public static bool VerifyAxsCfgProbeSignalData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgProbeSignalDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgProbeSignalData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

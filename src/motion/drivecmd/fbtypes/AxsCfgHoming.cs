@@ -19,7 +19,7 @@ public struct AxsCfgHoming : IFlatbufferObject
   /// Only checks structure; no file identifier is required. Call this before reading a buffer from
   /// outside, since the accessors do not bounds-check.
   /// </summary>
-  public static bool VerifyAxsCfgHoming(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgHomingVerify.Verify); }
+  public static bool VerifyAxsCfgHoming(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgHomingVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgHoming __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct AxsCfgProbeAllData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCfgProbeAllData GetRootAsAxsCfgProbeAllData(ByteBuffer _bb) { return GetRootAsAxsCfgProbeAllData(_bb, new AxsCfgProbeAllData()); }
   public static AxsCfgProbeAllData GetRootAsAxsCfgProbeAllData(ByteBuffer _bb, AxsCfgProbeAllData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCfgProbeAllData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgProbeAllDataVerify.Verify); }
+  public static bool VerifyAxsCfgProbeAllData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgProbeAllDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgProbeAllData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

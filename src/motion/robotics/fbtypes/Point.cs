@@ -15,7 +15,7 @@ public struct Point : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Point GetRootAsPoint(ByteBuffer _bb) { return GetRootAsPoint(_bb, new Point()); }
   public static Point GetRootAsPoint(ByteBuffer _bb, Point obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyPoint(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, PointVerify.Verify); }
+  public static bool VerifyPoint(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, PointVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Point __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct PointCollection : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static PointCollection GetRootAsPointCollection(ByteBuffer _bb) { return GetRootAsPointCollection(_bb, new PointCollection()); }
   public static PointCollection GetRootAsPointCollection(ByteBuffer _bb, PointCollection obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyPointCollection(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, PointCollectionVerify.Verify); }
+  public static bool VerifyPointCollection(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, PointCollectionVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public PointCollection __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct CmdOptionSwitchOnPath : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOptionSwitchOnPath GetRootAsCmdOptionSwitchOnPath(ByteBuffer _bb) { return GetRootAsCmdOptionSwitchOnPath(_bb, new CmdOptionSwitchOnPath()); }
   public static CmdOptionSwitchOnPath GetRootAsCmdOptionSwitchOnPath(ByteBuffer _bb, CmdOptionSwitchOnPath obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOptionSwitchOnPath(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOptionSwitchOnPathVerify.Verify); }
+  public static bool VerifyCmdOptionSwitchOnPath(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOptionSwitchOnPathVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOptionSwitchOnPath __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct CmdResetSignal : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdResetSignal GetRootAsCmdResetSignal(ByteBuffer _bb) { return GetRootAsCmdResetSignal(_bb, new CmdResetSignal()); }
   public static CmdResetSignal GetRootAsCmdResetSignal(ByteBuffer _bb, CmdResetSignal obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdResetSignal(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdResetSignalVerify.Verify); }
+  public static bool VerifyCmdResetSignal(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdResetSignalVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdResetSignal __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct CmdSetSignal : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdSetSignal GetRootAsCmdSetSignal(ByteBuffer _bb) { return GetRootAsCmdSetSignal(_bb, new CmdSetSignal()); }
   public static CmdSetSignal GetRootAsCmdSetSignal(ByteBuffer _bb, CmdSetSignal obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdSetSignal(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdSetSignalVerify.Verify); }
+  public static bool VerifyCmdSetSignal(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdSetSignalVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdSetSignal __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

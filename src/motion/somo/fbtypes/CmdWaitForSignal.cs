@@ -15,7 +15,7 @@ public struct CmdWaitForSignal : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdWaitForSignal GetRootAsCmdWaitForSignal(ByteBuffer _bb) { return GetRootAsCmdWaitForSignal(_bb, new CmdWaitForSignal()); }
   public static CmdWaitForSignal GetRootAsCmdWaitForSignal(ByteBuffer _bb, CmdWaitForSignal obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdWaitForSignal(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdWaitForSignalVerify.Verify); }
+  public static bool VerifyCmdWaitForSignal(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdWaitForSignalVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdWaitForSignal __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

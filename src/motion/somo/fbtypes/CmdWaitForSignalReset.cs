@@ -15,7 +15,7 @@ public struct CmdWaitForSignalReset : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdWaitForSignalReset GetRootAsCmdWaitForSignalReset(ByteBuffer _bb) { return GetRootAsCmdWaitForSignalReset(_bb, new CmdWaitForSignalReset()); }
   public static CmdWaitForSignalReset GetRootAsCmdWaitForSignalReset(ByteBuffer _bb, CmdWaitForSignalReset obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdWaitForSignalReset(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdWaitForSignalResetVerify.Verify); }
+  public static bool VerifyCmdWaitForSignalReset(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdWaitForSignalResetVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdWaitForSignalReset __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -23,7 +23,7 @@ public struct AxsCfgSyncMotion : IFlatbufferObject
   /// Empty identifier with the size-prefix flag off: this accepts only buffers finished with
   /// FinishAxsCfgSyncMotionBuffer, not the size-prefixed variant.
   /// </summary>
-  public static bool VerifyAxsCfgSyncMotion(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCfgSyncMotionVerify.Verify); }
+  public static bool VerifyAxsCfgSyncMotion(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgSyncMotionVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCfgSyncMotion __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct AxsCmdCamInData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsCmdCamInData GetRootAsAxsCmdCamInData(ByteBuffer _bb) { return GetRootAsAxsCmdCamInData(_bb, new AxsCmdCamInData()); }
   public static AxsCmdCamInData GetRootAsAxsCmdCamInData(ByteBuffer _bb, AxsCmdCamInData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsCmdCamInData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCmdCamInDataVerify.Verify); }
+  public static bool VerifyAxsCmdCamInData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCmdCamInDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCmdCamInData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -25,7 +25,7 @@ public struct AxsCmdSyncGenericGearInPosData : IFlatbufferObject
   /// size prefix, so it only accepts buffers finished without an identifier by
   /// FinishAxsCmdSyncGenericGearInPosDataBuffer.
   /// </summary>
-  public static bool VerifyAxsCmdSyncGenericGearInPosData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCmdSyncGenericGearInPosDataVerify.Verify); }
+  public static bool VerifyAxsCmdSyncGenericGearInPosData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCmdSyncGenericGearInPosDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCmdSyncGenericGearInPosData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

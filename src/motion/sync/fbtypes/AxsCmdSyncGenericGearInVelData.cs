@@ -19,7 +19,7 @@ public struct AxsCmdSyncGenericGearInVelData : IFlatbufferObject
   /// Accepts only buffers without an identifier and without a size prefix, matching
   /// FinishAxsCmdSyncGenericGearInVelDataBuffer.
   /// </summary>
-  public static bool VerifyAxsCmdSyncGenericGearInVelData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsCmdSyncGenericGearInVelDataVerify.Verify); }
+  public static bool VerifyAxsCmdSyncGenericGearInVelData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCmdSyncGenericGearInVelDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsCmdSyncGenericGearInVelData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

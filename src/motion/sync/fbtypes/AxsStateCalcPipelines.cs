@@ -17,7 +17,7 @@ public struct AxsStateCalcPipelines : IFlatbufferObject
   /// <summary>
   /// Accessors do not check bounds, so run this on received bytes before reading them.
   /// </summary>
-  public static bool VerifyAxsStateCalcPipelines(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsStateCalcPipelinesVerify.Verify); }
+  public static bool VerifyAxsStateCalcPipelines(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsStateCalcPipelinesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsStateCalcPipelines __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -10,7 +10,7 @@ public struct AxsStateCalcSinglePipeline : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AxsStateCalcSinglePipeline GetRootAsAxsStateCalcSinglePipeline(ByteBuffer _bb) { return GetRootAsAxsStateCalcSinglePipeline(_bb, new AxsStateCalcSinglePipeline()); }
   public static AxsStateCalcSinglePipeline GetRootAsAxsStateCalcSinglePipeline(ByteBuffer _bb, AxsStateCalcSinglePipeline obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAxsStateCalcSinglePipeline(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AxsStateCalcSinglePipelineVerify.Verify); }
+  public static bool VerifyAxsStateCalcSinglePipeline(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsStateCalcSinglePipelineVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AxsStateCalcSinglePipeline __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct CfgFlexProfileEvent : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CfgFlexProfileEvent GetRootAsCfgFlexProfileEvent(ByteBuffer _bb) { return GetRootAsCfgFlexProfileEvent(_bb, new CfgFlexProfileEvent()); }
   public static CfgFlexProfileEvent GetRootAsCfgFlexProfileEvent(ByteBuffer _bb, CfgFlexProfileEvent obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCfgFlexProfileEvent(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CfgFlexProfileEventVerify.Verify); }
+  public static bool VerifyCfgFlexProfileEvent(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CfgFlexProfileEventVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CfgFlexProfileEvent __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct CfgFlexProfileSegment : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CfgFlexProfileSegment GetRootAsCfgFlexProfileSegment(ByteBuffer _bb) { return GetRootAsCfgFlexProfileSegment(_bb, new CfgFlexProfileSegment()); }
   public static CfgFlexProfileSegment GetRootAsCfgFlexProfileSegment(ByteBuffer _bb, CfgFlexProfileSegment obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCfgFlexProfileSegment(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CfgFlexProfileSegmentVerify.Verify); }
+  public static bool VerifyCfgFlexProfileSegment(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CfgFlexProfileSegmentVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CfgFlexProfileSegment __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

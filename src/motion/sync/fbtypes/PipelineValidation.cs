@@ -19,7 +19,7 @@ public struct PipelineValidation : IFlatbufferObject
   /// Checks offsets and bounds before any field is read. The false argument means the check expects
   /// no size prefix, matching FinishPipelineValidationBuffer.
   /// </summary>
-  public static bool VerifyPipelineValidation(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, PipelineValidationVerify.Verify); }
+  public static bool VerifyPipelineValidation(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, PipelineValidationVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public PipelineValidation __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

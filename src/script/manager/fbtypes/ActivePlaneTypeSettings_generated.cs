@@ -16,7 +16,7 @@ public struct ActivePlaneTypeSettings : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ActivePlaneTypeSettings GetRootAsActivePlaneTypeSettings(ByteBuffer _bb) { return GetRootAsActivePlaneTypeSettings(_bb, new ActivePlaneTypeSettings()); }
   public static ActivePlaneTypeSettings GetRootAsActivePlaneTypeSettings(ByteBuffer _bb, ActivePlaneTypeSettings obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyActivePlaneTypeSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ActivePlaneTypeSettingsVerify.Verify); }
+  public static bool VerifyActivePlaneTypeSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ActivePlaneTypeSettingsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ActivePlaneTypeSettings __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct AddAttributesSettings : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AddAttributesSettings GetRootAsAddAttributesSettings(ByteBuffer _bb) { return GetRootAsAddAttributesSettings(_bb, new AddAttributesSettings()); }
   public static AddAttributesSettings GetRootAsAddAttributesSettings(ByteBuffer _bb, AddAttributesSettings obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAddAttributesSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AddAttributesSettingsVerify.Verify); }
+  public static bool VerifyAddAttributesSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AddAttributesSettingsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AddAttributesSettings __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -280,7 +280,7 @@ public struct CmdOpt_Base : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_Base GetRootAsCmdOpt_Base(ByteBuffer _bb) { return GetRootAsCmdOpt_Base(_bb, new CmdOpt_Base()); }
   public static CmdOpt_Base GetRootAsCmdOpt_Base(ByteBuffer _bb, CmdOpt_Base obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_Base(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_BaseVerify.Verify); }
+  public static bool VerifyCmdOpt_Base(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_BaseVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_Base __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -369,7 +369,7 @@ public struct CmdOpt_KinActivePlane : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_KinActivePlane GetRootAsCmdOpt_KinActivePlane(ByteBuffer _bb) { return GetRootAsCmdOpt_KinActivePlane(_bb, new CmdOpt_KinActivePlane()); }
   public static CmdOpt_KinActivePlane GetRootAsCmdOpt_KinActivePlane(ByteBuffer _bb, CmdOpt_KinActivePlane obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_KinActivePlane(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_KinActivePlaneVerify.Verify); }
+  public static bool VerifyCmdOpt_KinActivePlane(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_KinActivePlaneVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_KinActivePlane __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct CmdOpt_KinAxsDynLim : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_KinAxsDynLim GetRootAsCmdOpt_KinAxsDynLim(ByteBuffer _bb) { return GetRootAsCmdOpt_KinAxsDynLim(_bb, new CmdOpt_KinAxsDynLim()); }
   public static CmdOpt_KinAxsDynLim GetRootAsCmdOpt_KinAxsDynLim(ByteBuffer _bb, CmdOpt_KinAxsDynLim obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_KinAxsDynLim(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_KinAxsDynLimVerify.Verify); }
+  public static bool VerifyCmdOpt_KinAxsDynLim(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_KinAxsDynLimVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_KinAxsDynLim __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct CmdOpt_KinBlend : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_KinBlend GetRootAsCmdOpt_KinBlend(ByteBuffer _bb) { return GetRootAsCmdOpt_KinBlend(_bb, new CmdOpt_KinBlend()); }
   public static CmdOpt_KinBlend GetRootAsCmdOpt_KinBlend(ByteBuffer _bb, CmdOpt_KinBlend obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_KinBlend(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_KinBlendVerify.Verify); }
+  public static bool VerifyCmdOpt_KinBlend(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_KinBlendVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_KinBlend __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

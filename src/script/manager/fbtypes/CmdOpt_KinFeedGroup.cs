@@ -15,7 +15,7 @@ public struct CmdOpt_KinFeedGroup : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_KinFeedGroup GetRootAsCmdOpt_KinFeedGroup(ByteBuffer _bb) { return GetRootAsCmdOpt_KinFeedGroup(_bb, new CmdOpt_KinFeedGroup()); }
   public static CmdOpt_KinFeedGroup GetRootAsCmdOpt_KinFeedGroup(ByteBuffer _bb, CmdOpt_KinFeedGroup obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_KinFeedGroup(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_KinFeedGroupVerify.Verify); }
+  public static bool VerifyCmdOpt_KinFeedGroup(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_KinFeedGroupVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_KinFeedGroup __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct CmdOpt_KinPolyTrans : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_KinPolyTrans GetRootAsCmdOpt_KinPolyTrans(ByteBuffer _bb) { return GetRootAsCmdOpt_KinPolyTrans(_bb, new CmdOpt_KinPolyTrans()); }
   public static CmdOpt_KinPolyTrans GetRootAsCmdOpt_KinPolyTrans(ByteBuffer _bb, CmdOpt_KinPolyTrans obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_KinPolyTrans(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_KinPolyTransVerify.Verify); }
+  public static bool VerifyCmdOpt_KinPolyTrans(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_KinPolyTransVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_KinPolyTrans __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

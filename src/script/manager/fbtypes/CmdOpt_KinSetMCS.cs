@@ -11,7 +11,7 @@ public struct CmdOpt_KinSetMCS : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_KinSetMCS GetRootAsCmdOpt_KinSetMCS(ByteBuffer _bb) { return GetRootAsCmdOpt_KinSetMCS(_bb, new CmdOpt_KinSetMCS()); }
   public static CmdOpt_KinSetMCS GetRootAsCmdOpt_KinSetMCS(ByteBuffer _bb, CmdOpt_KinSetMCS obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_KinSetMCS(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_KinSetMCSVerify.Verify); }
+  public static bool VerifyCmdOpt_KinSetMCS(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_KinSetMCSVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_KinSetMCS __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct CmdOpt_KinSetPCS : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_KinSetPCS GetRootAsCmdOpt_KinSetPCS(ByteBuffer _bb) { return GetRootAsCmdOpt_KinSetPCS(_bb, new CmdOpt_KinSetPCS()); }
   public static CmdOpt_KinSetPCS GetRootAsCmdOpt_KinSetPCS(ByteBuffer _bb, CmdOpt_KinSetPCS obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_KinSetPCS(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_KinSetPCSVerify.Verify); }
+  public static bool VerifyCmdOpt_KinSetPCS(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_KinSetPCSVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_KinSetPCS __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct CmdOpt_KinSetSafeArea : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_KinSetSafeArea GetRootAsCmdOpt_KinSetSafeArea(ByteBuffer _bb) { return GetRootAsCmdOpt_KinSetSafeArea(_bb, new CmdOpt_KinSetSafeArea()); }
   public static CmdOpt_KinSetSafeArea GetRootAsCmdOpt_KinSetSafeArea(ByteBuffer _bb, CmdOpt_KinSetSafeArea obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_KinSetSafeArea(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_KinSetSafeAreaVerify.Verify); }
+  public static bool VerifyCmdOpt_KinSetSafeArea(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_KinSetSafeAreaVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_KinSetSafeArea __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

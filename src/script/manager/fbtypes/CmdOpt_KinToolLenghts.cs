@@ -11,7 +11,7 @@ public struct CmdOpt_KinToolLenghts : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CmdOpt_KinToolLenghts GetRootAsCmdOpt_KinToolLenghts(ByteBuffer _bb) { return GetRootAsCmdOpt_KinToolLenghts(_bb, new CmdOpt_KinToolLenghts()); }
   public static CmdOpt_KinToolLenghts GetRootAsCmdOpt_KinToolLenghts(ByteBuffer _bb, CmdOpt_KinToolLenghts obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmdOpt_KinToolLenghts(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CmdOpt_KinToolLenghtsVerify.Verify); }
+  public static bool VerifyCmdOpt_KinToolLenghts(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CmdOpt_KinToolLenghtsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CmdOpt_KinToolLenghts __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

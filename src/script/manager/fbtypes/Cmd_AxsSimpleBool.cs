@@ -14,7 +14,7 @@ namespace script.manager.fbtypes
         /// Same layout rules as the other commands. The root must not be size-prefixed and no file
         /// identifier is checked.
         /// </summary>
-        public static bool VerifyCmd_AxsSimpleBool(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Cmd_AxsSimpleBoolVerify.Verify); }
+        public static bool VerifyCmd_AxsSimpleBool(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Cmd_AxsSimpleBoolVerify.Verify); }
         public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
         public Cmd_AxsSimpleBool __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -10,7 +10,7 @@ namespace script.manager.fbtypes
         public ByteBuffer ByteBuffer { get { return __p.bb; } }
         public static Cmd_AxsStop GetRootAsCmd_AxsStop(ByteBuffer _bb) { return GetRootAsCmd_AxsStop(_bb, new Cmd_AxsStop()); }
         public static Cmd_AxsStop GetRootAsCmd_AxsStop(ByteBuffer _bb, Cmd_AxsStop obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-        public static bool VerifyCmd_AxsStop(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Cmd_AxsStopVerify.Verify); }
+        public static bool VerifyCmd_AxsStop(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Cmd_AxsStopVerify.Verify); }
         public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
         public Cmd_AxsStop __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct Cmd_KinAbort : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Cmd_KinAbort GetRootAsCmd_KinAbort(ByteBuffer _bb) { return GetRootAsCmd_KinAbort(_bb, new Cmd_KinAbort()); }
   public static Cmd_KinAbort GetRootAsCmd_KinAbort(ByteBuffer _bb, Cmd_KinAbort obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmd_KinAbort(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Cmd_KinAbortVerify.Verify); }
+  public static bool VerifyCmd_KinAbort(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Cmd_KinAbortVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Cmd_KinAbort __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

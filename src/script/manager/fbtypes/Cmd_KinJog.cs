@@ -15,7 +15,7 @@ public struct Cmd_KinJog : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Cmd_KinJog GetRootAsCmd_KinJog(ByteBuffer _bb) { return GetRootAsCmd_KinJog(_bb, new Cmd_KinJog()); }
   public static Cmd_KinJog GetRootAsCmd_KinJog(ByteBuffer _bb, Cmd_KinJog obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmd_KinJog(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Cmd_KinJogVerify.Verify); }
+  public static bool VerifyCmd_KinJog(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Cmd_KinJogVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Cmd_KinJog __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Cmd_KinMoveDirectAsync : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Cmd_KinMoveDirectAsync GetRootAsCmd_KinMoveDirectAsync(ByteBuffer _bb) { return GetRootAsCmd_KinMoveDirectAsync(_bb, new Cmd_KinMoveDirectAsync()); }
   public static Cmd_KinMoveDirectAsync GetRootAsCmd_KinMoveDirectAsync(ByteBuffer _bb, Cmd_KinMoveDirectAsync obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmd_KinMoveDirectAsync(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Cmd_KinMoveDirectAsyncVerify.Verify); }
+  public static bool VerifyCmd_KinMoveDirectAsync(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Cmd_KinMoveDirectAsyncVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Cmd_KinMoveDirectAsync __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

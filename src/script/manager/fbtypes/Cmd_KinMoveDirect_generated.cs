@@ -15,7 +15,7 @@ public struct Cmd_KinMoveDirect : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Cmd_KinMoveDirect GetRootAsCmd_KinMoveDirect(ByteBuffer _bb) { return GetRootAsCmd_KinMoveDirect(_bb, new Cmd_KinMoveDirect()); }
   public static Cmd_KinMoveDirect GetRootAsCmd_KinMoveDirect(ByteBuffer _bb, Cmd_KinMoveDirect obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmd_KinMoveDirect(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Cmd_KinMoveDirectVerify.Verify); }
+  public static bool VerifyCmd_KinMoveDirect(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Cmd_KinMoveDirectVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Cmd_KinMoveDirect __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

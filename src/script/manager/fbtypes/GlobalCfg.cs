@@ -15,7 +15,7 @@ public struct GlobalCfg : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static GlobalCfg GetRootAsGlobalCfg(ByteBuffer _bb) { return GetRootAsGlobalCfg(_bb, new GlobalCfg()); }
   public static GlobalCfg GetRootAsGlobalCfg(ByteBuffer _bb, GlobalCfg obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyGlobalCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, GlobalCfgVerify.Verify); }
+  public static bool VerifyGlobalCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, GlobalCfgVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public GlobalCfg __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

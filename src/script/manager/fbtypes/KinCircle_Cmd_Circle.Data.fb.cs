@@ -13,7 +13,7 @@ public struct Cmd_KinCircle : IFlatbufferObject
   /// The first 4 bytes at Position hold the root table's offset, relative to Position.
   /// </summary>
   public static Cmd_KinCircle GetRootAsCmd_KinCircle(ByteBuffer _bb, Cmd_KinCircle obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmd_KinCircle(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Cmd_KinCircleVerify.Verify); }
+  public static bool VerifyCmd_KinCircle(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Cmd_KinCircleVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Cmd_KinCircle __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct KinCmdCircleDataPair : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCmdCircleDataPair GetRootAsKinCmdCircleDataPair(ByteBuffer _bb) { return GetRootAsKinCmdCircleDataPair(_bb, new KinCmdCircleDataPair()); }
   public static KinCmdCircleDataPair GetRootAsKinCmdCircleDataPair(ByteBuffer _bb, KinCmdCircleDataPair obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCmdCircleDataPair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmdCircleDataPairVerify.Verify); }
+  public static bool VerifyKinCmdCircleDataPair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmdCircleDataPairVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmdCircleDataPair __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

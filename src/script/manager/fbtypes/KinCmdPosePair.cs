@@ -15,7 +15,7 @@ public struct KinCmdPosePair : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static KinCmdPosePair GetRootAsKinCmdPosePair(ByteBuffer _bb) { return GetRootAsKinCmdPosePair(_bb, new KinCmdPosePair()); }
   public static KinCmdPosePair GetRootAsKinCmdPosePair(ByteBuffer _bb, KinCmdPosePair obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyKinCmdPosePair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, KinCmdPosePairVerify.Verify); }
+  public static bool VerifyKinCmdPosePair(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmdPosePairVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public KinCmdPosePair __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Misc_ActCmdData : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Misc_ActCmdData GetRootAsMisc_ActCmdData(ByteBuffer _bb) { return GetRootAsMisc_ActCmdData(_bb, new Misc_ActCmdData()); }
   public static Misc_ActCmdData GetRootAsMisc_ActCmdData(ByteBuffer _bb, Misc_ActCmdData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMisc_ActCmdData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Misc_ActCmdDataVerify.Verify); }
+  public static bool VerifyMisc_ActCmdData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Misc_ActCmdDataVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Misc_ActCmdData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

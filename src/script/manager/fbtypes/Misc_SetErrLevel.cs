@@ -13,7 +13,7 @@ public struct Misc_SetErrLevel : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Misc_SetErrLevel GetRootAsMisc_SetErrLevel(ByteBuffer _bb) { return GetRootAsMisc_SetErrLevel(_bb, new Misc_SetErrLevel()); }
   public static Misc_SetErrLevel GetRootAsMisc_SetErrLevel(ByteBuffer _bb, Misc_SetErrLevel obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMisc_SetErrLevel(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Misc_SetErrLevelVerify.Verify); }
+  public static bool VerifyMisc_SetErrLevel(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Misc_SetErrLevelVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Misc_SetErrLevel __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct Misc_SetOverride : IFlatbufferObject
   /// position, so a size-prefixed buffer must be advanced past its prefix first.
   /// </summary>
   public static Misc_SetOverride GetRootAsMisc_SetOverride(ByteBuffer _bb, Misc_SetOverride obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMisc_SetOverride(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Misc_SetOverrideVerify.Verify); }
+  public static bool VerifyMisc_SetOverride(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Misc_SetOverrideVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Misc_SetOverride __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Resp_Error : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Resp_Error GetRootAsResp_Error(ByteBuffer _bb) { return GetRootAsResp_Error(_bb, new Resp_Error()); }
   public static Resp_Error GetRootAsResp_Error(ByteBuffer _bb, Resp_Error obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyResp_Error(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Resp_ErrorVerify.Verify); }
+  public static bool VerifyResp_Error(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Resp_ErrorVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Resp_Error __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct State_AxsActExtrapolatedValues : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static State_AxsActExtrapolatedValues GetRootAsState_AxsActExtrapolatedValues(ByteBuffer _bb) { return GetRootAsState_AxsActExtrapolatedValues(_bb, new State_AxsActExtrapolatedValues()); }
   public static State_AxsActExtrapolatedValues GetRootAsState_AxsActExtrapolatedValues(ByteBuffer _bb, State_AxsActExtrapolatedValues obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyState_AxsActExtrapolatedValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, State_AxsActExtrapolatedValuesVerify.Verify); }
+  public static bool VerifyState_AxsActExtrapolatedValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, State_AxsActExtrapolatedValuesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public State_AxsActExtrapolatedValues __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct State_AxsActValues : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static State_AxsActValues GetRootAsState_AxsActValues(ByteBuffer _bb) { return GetRootAsState_AxsActValues(_bb, new State_AxsActValues()); }
   public static State_AxsActValues GetRootAsState_AxsActValues(ByteBuffer _bb, State_AxsActValues obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyState_AxsActValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, State_AxsActValuesVerify.Verify); }
+  public static bool VerifyState_AxsActValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, State_AxsActValuesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public State_AxsActValues __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -10,7 +10,7 @@ namespace script.manager.fbtypes
         public ByteBuffer ByteBuffer { get { return __p.bb; } }
         public static cmd_AxsProbeBase GetRootAscmd_AxsProbeBase(ByteBuffer _bb) { return GetRootAscmd_AxsProbeBase(_bb, new cmd_AxsProbeBase()); }
         public static cmd_AxsProbeBase GetRootAscmd_AxsProbeBase(ByteBuffer _bb, cmd_AxsProbeBase obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-        public static bool Verifycmd_AxsProbeBase(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, cmd_AxsProbeBaseVerify.Verify); }
+        public static bool Verifycmd_AxsProbeBase(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, cmd_AxsProbeBaseVerify.Verify); }
         public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
         public cmd_AxsProbeBase __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ namespace script.manager.fbtypes
         /// root offset and an empty file identifier, so buffers from
         /// FinishSizePrefixedcmd_AxsProbeExBuffer fail here.
         /// </summary>
-        public static bool Verifycmd_AxsProbeEx(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, cmd_AxsProbeExVerify.Verify); }
+        public static bool Verifycmd_AxsProbeEx(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, cmd_AxsProbeExVerify.Verify); }
         public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
         public cmd_AxsProbeEx __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

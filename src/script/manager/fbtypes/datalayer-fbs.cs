@@ -23,7 +23,7 @@ public struct State_CmdState : IFlatbufferObject
   /// Checks the whole buffer (offsets, string terminators, vector bounds) with no file identifier
   /// required, using the field list in State_CmdStateVerify.
   /// </summary>
-  public static bool VerifyState_CmdState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, State_CmdStateVerify.Verify); }
+  public static bool VerifyState_CmdState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, State_CmdStateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public State_CmdState __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -135,7 +135,7 @@ public struct State_KinCoordTransform : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static State_KinCoordTransform GetRootAsState_KinCoordTransform(ByteBuffer _bb) { return GetRootAsState_KinCoordTransform(_bb, new State_KinCoordTransform()); }
   public static State_KinCoordTransform GetRootAsState_KinCoordTransform(ByteBuffer _bb, State_KinCoordTransform obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyState_KinCoordTransform(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, State_KinCoordTransformVerify.Verify); }
+  public static bool VerifyState_KinCoordTransform(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, State_KinCoordTransformVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public State_KinCoordTransform __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -277,7 +277,7 @@ public struct State_KinGetPos : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static State_KinGetPos GetRootAsState_KinGetPos(ByteBuffer _bb) { return GetRootAsState_KinGetPos(_bb, new State_KinGetPos()); }
   public static State_KinGetPos GetRootAsState_KinGetPos(ByteBuffer _bb, State_KinGetPos obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyState_KinGetPos(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, State_KinGetPosVerify.Verify); }
+  public static bool VerifyState_KinGetPos(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, State_KinGetPosVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public State_KinGetPos __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -366,7 +366,7 @@ public struct State_KinIpoValues : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static State_KinIpoValues GetRootAsState_KinIpoValues(ByteBuffer _bb) { return GetRootAsState_KinIpoValues(_bb, new State_KinIpoValues()); }
   public static State_KinIpoValues GetRootAsState_KinIpoValues(ByteBuffer _bb, State_KinIpoValues obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyState_KinIpoValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, State_KinIpoValuesVerify.Verify); }
+  public static bool VerifyState_KinIpoValues(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, State_KinIpoValuesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public State_KinIpoValues __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct Cmd_GenCmdOption : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Cmd_GenCmdOption GetRootAsCmd_GenCmdOption(ByteBuffer _bb) { return GetRootAsCmd_GenCmdOption(_bb, new Cmd_GenCmdOption()); }
   public static Cmd_GenCmdOption GetRootAsCmd_GenCmdOption(ByteBuffer _bb, Cmd_GenCmdOption obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCmd_GenCmdOption(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, Cmd_GenCmdOptionVerify.Verify); }
+  public static bool VerifyCmd_GenCmdOption(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, Cmd_GenCmdOptionVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Cmd_GenCmdOption __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

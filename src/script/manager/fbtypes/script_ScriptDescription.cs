@@ -24,7 +24,7 @@ public struct ScriptDescription : IFlatbufferObject
   /// The empty identifier with the size-prefix flag false means only plain, non-prefixed buffers
   /// are checked; all five fields are required, so a buffer missing any of them fails.
   /// </summary>
-  public static bool VerifyScriptDescription(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ScriptDescriptionVerify.Verify); }
+  public static bool VerifyScriptDescription(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ScriptDescriptionVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ScriptDescription __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

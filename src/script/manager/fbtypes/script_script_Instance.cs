@@ -19,7 +19,7 @@ public struct script_Instance : IFlatbufferObject
   /// Name and Language are verified with required set to false, so a table that has neither still
   /// verifies.
   /// </summary>
-  public static bool Verifyscript_Instance(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, script_InstanceVerify.Verify); }
+  public static bool Verifyscript_Instance(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, script_InstanceVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public script_Instance __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct AoeConfigInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AoeConfigInfo GetRootAsAoeConfigInfo(ByteBuffer _bb) { return GetRootAsAoeConfigInfo(_bb, new AoeConfigInfo()); }
   public static AoeConfigInfo GetRootAsAoeConfigInfo(ByteBuffer _bb, AoeConfigInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAoeConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AoeConfigInfoVerify.Verify); }
+  public static bool VerifyAoeConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AoeConfigInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AoeConfigInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

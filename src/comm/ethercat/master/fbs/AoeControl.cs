@@ -11,7 +11,7 @@ public struct AoeControl : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AoeControl GetRootAsAoeControl(ByteBuffer _bb) { return GetRootAsAoeControl(_bb, new AoeControl()); }
   public static AoeControl GetRootAsAoeControl(ByteBuffer _bb, AoeControl obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAoeControl(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AoeControlVerify.Verify); }
+  public static bool VerifyAoeControl(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AoeControlVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AoeControl __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct TaskDefaultConfig : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static TaskDefaultConfig GetRootAsTaskDefaultConfig(ByteBuffer _bb) { return GetRootAsTaskDefaultConfig(_bb, new TaskDefaultConfig()); }
   public static TaskDefaultConfig GetRootAsTaskDefaultConfig(ByteBuffer _bb, TaskDefaultConfig obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyTaskDefaultConfig(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, TaskDefaultConfigVerify.Verify); }
+  public static bool VerifyTaskDefaultConfig(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, TaskDefaultConfigVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public TaskDefaultConfig __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

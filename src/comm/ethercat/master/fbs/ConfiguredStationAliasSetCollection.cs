@@ -19,7 +19,7 @@ public struct ConfiguredStationAliasSet : IFlatbufferObject
   /// Passes an empty identifier and no size prefix, so the buffer must come from
   /// FinishConfiguredStationAliasSetBuffer, not the size-prefixed variant.
   /// </summary>
-  public static bool VerifyConfiguredStationAliasSet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ConfiguredStationAliasSetVerify.Verify); }
+  public static bool VerifyConfiguredStationAliasSet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ConfiguredStationAliasSetVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ConfiguredStationAliasSet __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

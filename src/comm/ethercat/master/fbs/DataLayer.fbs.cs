@@ -224,7 +224,7 @@ public struct LinkLayerStatisticCounters : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static LinkLayerStatisticCounters GetRootAsLinkLayerStatisticCounters(ByteBuffer _bb) { return GetRootAsLinkLayerStatisticCounters(_bb, new LinkLayerStatisticCounters()); }
   public static LinkLayerStatisticCounters GetRootAsLinkLayerStatisticCounters(ByteBuffer _bb, LinkLayerStatisticCounters obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyLinkLayerStatisticCounters(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, LinkLayerStatisticCountersVerify.Verify); }
+  public static bool VerifyLinkLayerStatisticCounters(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, LinkLayerStatisticCountersVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public LinkLayerStatisticCounters __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct SlaveAddressMapping : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SlaveAddressMapping GetRootAsSlaveAddressMapping(ByteBuffer _bb) { return GetRootAsSlaveAddressMapping(_bb, new SlaveAddressMapping()); }
   public static SlaveAddressMapping GetRootAsSlaveAddressMapping(ByteBuffer _bb, SlaveAddressMapping obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySlaveAddressMapping(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveAddressMappingVerify.Verify); }
+  public static bool VerifySlaveAddressMapping(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveAddressMappingVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveAddressMapping __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

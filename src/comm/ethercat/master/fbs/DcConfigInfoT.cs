@@ -18,7 +18,7 @@ public struct DcConfigInfo : IFlatbufferObject
   /// Expects a plain buffer with no identifier and no size prefix, matching
   /// FinishDcConfigInfoBuffer.
   /// </summary>
-  public static bool VerifyDcConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DcConfigInfoVerify.Verify); }
+  public static bool VerifyDcConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DcConfigInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DcConfigInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

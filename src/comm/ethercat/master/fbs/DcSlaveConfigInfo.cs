@@ -15,7 +15,7 @@ public struct DcSlaveConfigInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DcSlaveConfigInfo GetRootAsDcSlaveConfigInfo(ByteBuffer _bb) { return GetRootAsDcSlaveConfigInfo(_bb, new DcSlaveConfigInfo()); }
   public static DcSlaveConfigInfo GetRootAsDcSlaveConfigInfo(ByteBuffer _bb, DcSlaveConfigInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDcSlaveConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DcSlaveConfigInfoVerify.Verify); }
+  public static bool VerifyDcSlaveConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DcSlaveConfigInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DcSlaveConfigInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct DcSlaveOnlineInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DcSlaveOnlineInfo GetRootAsDcSlaveOnlineInfo(ByteBuffer _bb) { return GetRootAsDcSlaveOnlineInfo(_bb, new DcSlaveOnlineInfo()); }
   public static DcSlaveOnlineInfo GetRootAsDcSlaveOnlineInfo(ByteBuffer _bb, DcSlaveOnlineInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDcSlaveOnlineInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DcSlaveOnlineInfoVerify.Verify); }
+  public static bool VerifyDcSlaveOnlineInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DcSlaveOnlineInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DcSlaveOnlineInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -166,7 +166,7 @@ public struct MsuIdList : IFlatbufferObject
   public static bool VerifyMsuIdList(ByteBuffer _bb)
   {
     Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb);
-    return verifier.VerifyBuffer("", false, MsuIdListVerify.Verify);
+    return verifier.VerifyBuffer(null, false, MsuIdListVerify.Verify);
   }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MsuIdList __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
@@ -326,7 +326,7 @@ public struct MsuIdToName : IFlatbufferObject
   public static bool VerifyMsuIdToName(ByteBuffer _bb)
   {
     Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb);
-    return verifier.VerifyBuffer("", false, MsuIdToNameVerify.Verify);
+    return verifier.VerifyBuffer(null, false, MsuIdToNameVerify.Verify);
   }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MsuIdToName __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }

@@ -19,7 +19,7 @@ public struct IdentificationDataWordGet : IFlatbufferObject
   /// Checks the buffer from its root, with an empty file identifier and no size prefix, so it does
   /// not apply to buffers finished with FinishSizePrefixed.
   /// </summary>
-  public static bool VerifyIdentificationDataWordGet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, IdentificationDataWordGetVerify.Verify); }
+  public static bool VerifyIdentificationDataWordGet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, IdentificationDataWordGetVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public IdentificationDataWordGet __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct InhibitTime : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static InhibitTime GetRootAsInhibitTime(ByteBuffer _bb) { return GetRootAsInhibitTime(_bb, new InhibitTime()); }
   public static InhibitTime GetRootAsInhibitTime(ByteBuffer _bb, InhibitTime obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyInhibitTime(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, InhibitTimeVerify.Verify); }
+  public static bool VerifyInhibitTime(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, InhibitTimeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public InhibitTime __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct InstancesCreate : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static InstancesCreate GetRootAsInstancesCreate(ByteBuffer _bb) { return GetRootAsInstancesCreate(_bb, new InstancesCreate()); }
   public static InstancesCreate GetRootAsInstancesCreate(ByteBuffer _bb, InstancesCreate obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyInstancesCreate(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, InstancesCreateVerify.Verify); }
+  public static bool VerifyInstancesCreate(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, InstancesCreateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public InstancesCreate __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

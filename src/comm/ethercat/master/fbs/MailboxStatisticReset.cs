@@ -23,7 +23,7 @@ public struct MailboxStatisticReset : IFlatbufferObject
   /// The empty identifier means no file identifier is checked. Call this before reading bytes from
   /// outside, because the accessors themselves do no bounds checks.
   /// </summary>
-  public static bool VerifyMailboxStatisticReset(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MailboxStatisticResetVerify.Verify); }
+  public static bool VerifyMailboxStatisticReset(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MailboxStatisticResetVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MailboxStatisticReset __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

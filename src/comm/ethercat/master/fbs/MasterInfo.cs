@@ -14,7 +14,7 @@ public struct MasterInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static MasterInfo GetRootAsMasterInfo(ByteBuffer _bb) { return GetRootAsMasterInfo(_bb, new MasterInfo()); }
   public static MasterInfo GetRootAsMasterInfo(ByteBuffer _bb, MasterInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMasterInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MasterInfoVerify.Verify); }
+  public static bool VerifyMasterInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MasterInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MasterInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -23,7 +23,7 @@ public struct MasterState : IFlatbufferObject
   /// Checks the whole buffer before it is read. The empty identifier means no file identifier is
   /// required. Call this on untrusted bytes before GetRootAsMasterState.
   /// </summary>
-  public static bool VerifyMasterState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MasterStateVerify.Verify); }
+  public static bool VerifyMasterState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MasterStateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MasterState __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

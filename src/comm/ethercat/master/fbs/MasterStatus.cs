@@ -15,7 +15,7 @@ public struct MasterStatus : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static MasterStatus GetRootAsMasterStatus(ByteBuffer _bb) { return GetRootAsMasterStatus(_bb, new MasterStatus()); }
   public static MasterStatus GetRootAsMasterStatus(ByteBuffer _bb, MasterStatus obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMasterStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MasterStatusVerify.Verify); }
+  public static bool VerifyMasterStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MasterStatusVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MasterStatus __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -23,7 +23,7 @@ public struct NumConnectedDcSlaves : IFlatbufferObject
   /// Checks bounds and nested tables before any accessor runs; the response field is optional, so a
   /// message without it still passes.
   /// </summary>
-  public static bool VerifyNumConnectedDcSlaves(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, NumConnectedDcSlavesVerify.Verify); }
+  public static bool VerifyNumConnectedDcSlaves(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, NumConnectedDcSlavesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public NumConnectedDcSlaves __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -21,7 +21,7 @@ public struct NumConnectedSlaves : IFlatbufferObject
   /// <summary>
   /// Runs the nested response check as well; an omitted response is accepted.
   /// </summary>
-  public static bool VerifyNumConnectedSlaves(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, NumConnectedSlavesVerify.Verify); }
+  public static bool VerifyNumConnectedSlaves(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, NumConnectedSlavesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public NumConnectedSlaves __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

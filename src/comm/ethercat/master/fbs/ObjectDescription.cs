@@ -15,7 +15,7 @@ public struct ObjectDescription : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ObjectDescription GetRootAsObjectDescription(ByteBuffer _bb) { return GetRootAsObjectDescription(_bb, new ObjectDescription()); }
   public static ObjectDescription GetRootAsObjectDescription(ByteBuffer _bb, ObjectDescription obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyObjectDescription(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ObjectDescriptionVerify.Verify); }
+  public static bool VerifyObjectDescription(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ObjectDescriptionVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ObjectDescription __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

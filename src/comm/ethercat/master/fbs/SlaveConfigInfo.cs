@@ -15,7 +15,7 @@ public struct SlaveConfigInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SlaveConfigInfo GetRootAsSlaveConfigInfo(ByteBuffer _bb) { return GetRootAsSlaveConfigInfo(_bb, new SlaveConfigInfo()); }
   public static SlaveConfigInfo GetRootAsSlaveConfigInfo(ByteBuffer _bb, SlaveConfigInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySlaveConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveConfigInfoVerify.Verify); }
+  public static bool VerifySlaveConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveConfigInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveConfigInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

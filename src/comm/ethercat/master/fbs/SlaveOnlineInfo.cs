@@ -20,7 +20,7 @@ public struct SlaveOnlineInfo : IFlatbufferObject
   /// Passes an empty identifier and false for the size prefix, so only unprefixed buffers verify
   /// here.
   /// </summary>
-  public static bool VerifySlaveOnlineInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveOnlineInfoVerify.Verify); }
+  public static bool VerifySlaveOnlineInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveOnlineInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveOnlineInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct SlaveStatisticCounters : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SlaveStatisticCounters GetRootAsSlaveStatisticCounters(ByteBuffer _bb) { return GetRootAsSlaveStatisticCounters(_bb, new SlaveStatisticCounters()); }
   public static SlaveStatisticCounters GetRootAsSlaveStatisticCounters(ByteBuffer _bb, SlaveStatisticCounters obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySlaveStatisticCounters(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveStatisticCountersVerify.Verify); }
+  public static bool VerifySlaveStatisticCounters(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveStatisticCountersVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveStatisticCounters __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

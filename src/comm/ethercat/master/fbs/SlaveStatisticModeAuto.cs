@@ -15,7 +15,7 @@ public struct SlaveStatisticModeAuto : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SlaveStatisticModeAuto GetRootAsSlaveStatisticModeAuto(ByteBuffer _bb) { return GetRootAsSlaveStatisticModeAuto(_bb, new SlaveStatisticModeAuto()); }
   public static SlaveStatisticModeAuto GetRootAsSlaveStatisticModeAuto(ByteBuffer _bb, SlaveStatisticModeAuto obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySlaveStatisticModeAuto(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveStatisticModeAutoVerify.Verify); }
+  public static bool VerifySlaveStatisticModeAuto(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveStatisticModeAutoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveStatisticModeAuto __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

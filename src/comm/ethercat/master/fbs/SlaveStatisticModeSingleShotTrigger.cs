@@ -17,7 +17,7 @@ public struct SlaveStatisticModeSingleShotTrigger : IFlatbufferObject
     return GetRootAsSlaveStatisticModeSingleShotTrigger(_bb, new SlaveStatisticModeSingleShotTrigger());
   }
   public static SlaveStatisticModeSingleShotTrigger GetRootAsSlaveStatisticModeSingleShotTrigger(ByteBuffer _bb, SlaveStatisticModeSingleShotTrigger obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySlaveStatisticModeSingleShotTrigger(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveStatisticModeSingleShotTriggerVerify.Verify); }
+  public static bool VerifySlaveStatisticModeSingleShotTrigger(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveStatisticModeSingleShotTriggerVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveStatisticModeSingleShotTrigger __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -17,7 +17,7 @@ public struct SlaveStatus : IFlatbufferObject
     return GetRootAsSlaveStatus(_bb, new SlaveStatus());
   }
   public static SlaveStatus GetRootAsSlaveStatus(ByteBuffer _bb, SlaveStatus obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySlaveStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveStatusVerify.Verify); }
+  public static bool VerifySlaveStatus(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveStatusVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveStatus __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

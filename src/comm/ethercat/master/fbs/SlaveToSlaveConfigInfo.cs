@@ -15,7 +15,7 @@ public struct SlaveToSlaveConfigInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SlaveToSlaveConfigInfo GetRootAsSlaveToSlaveConfigInfo(ByteBuffer _bb) { return GetRootAsSlaveToSlaveConfigInfo(_bb, new SlaveToSlaveConfigInfo()); }
   public static SlaveToSlaveConfigInfo GetRootAsSlaveToSlaveConfigInfo(ByteBuffer _bb, SlaveToSlaveConfigInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySlaveToSlaveConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveToSlaveConfigInfoVerify.Verify); }
+  public static bool VerifySlaveToSlaveConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveToSlaveConfigInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveToSlaveConfigInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

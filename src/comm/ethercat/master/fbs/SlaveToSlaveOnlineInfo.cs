@@ -15,7 +15,7 @@ public struct SlaveToSlaveOnlineInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SlaveToSlaveOnlineInfo GetRootAsSlaveToSlaveOnlineInfo(ByteBuffer _bb) { return GetRootAsSlaveToSlaveOnlineInfo(_bb, new SlaveToSlaveOnlineInfo()); }
   public static SlaveToSlaveOnlineInfo GetRootAsSlaveToSlaveOnlineInfo(ByteBuffer _bb, SlaveToSlaveOnlineInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySlaveToSlaveOnlineInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveToSlaveOnlineInfoVerify.Verify); }
+  public static bool VerifySlaveToSlaveOnlineInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveToSlaveOnlineInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveToSlaveOnlineInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct SlaveVariablesConfigInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SlaveVariablesConfigInfo GetRootAsSlaveVariablesConfigInfo(ByteBuffer _bb) { return GetRootAsSlaveVariablesConfigInfo(_bb, new SlaveVariablesConfigInfo()); }
   public static SlaveVariablesConfigInfo GetRootAsSlaveVariablesConfigInfo(ByteBuffer _bb, SlaveVariablesConfigInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySlaveVariablesConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SlaveVariablesConfigInfoVerify.Verify); }
+  public static bool VerifySlaveVariablesConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveVariablesConfigInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SlaveVariablesConfigInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -19,7 +19,7 @@ public struct TaskDefaultInfo : IFlatbufferObject
   /// The empty identifier skips the file identifier check; false means the buffer is not
   /// size-prefixed.
   /// </summary>
-  public static bool VerifyTaskDefaultInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, TaskDefaultInfoVerify.Verify); }
+  public static bool VerifyTaskDefaultInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, TaskDefaultInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public TaskDefaultInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -49,7 +49,7 @@ public struct MsuConfigInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static MsuConfigInfo GetRootAsMsuConfigInfo(ByteBuffer _bb) { return GetRootAsMsuConfigInfo(_bb, new MsuConfigInfo()); }
   public static MsuConfigInfo GetRootAsMsuConfigInfo(ByteBuffer _bb, MsuConfigInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyMsuConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, MsuConfigInfoVerify.Verify); }
+  public static bool VerifyMsuConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MsuConfigInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public MsuConfigInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

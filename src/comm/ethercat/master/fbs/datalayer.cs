@@ -17,7 +17,7 @@ public struct EntryDescription : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static EntryDescription GetRootAsEntryDescription(ByteBuffer _bb) { return GetRootAsEntryDescription(_bb, new EntryDescription()); }
   public static EntryDescription GetRootAsEntryDescription(ByteBuffer _bb, EntryDescription obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyEntryDescription(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, EntryDescriptionVerify.Verify); }
+  public static bool VerifyEntryDescription(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, EntryDescriptionVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public EntryDescription __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -295,7 +295,7 @@ public struct EoeConfigInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static EoeConfigInfo GetRootAsEoeConfigInfo(ByteBuffer _bb) { return GetRootAsEoeConfigInfo(_bb, new EoeConfigInfo()); }
   public static EoeConfigInfo GetRootAsEoeConfigInfo(ByteBuffer _bb, EoeConfigInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyEoeConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, EoeConfigInfoVerify.Verify); }
+  public static bool VerifyEoeConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, EoeConfigInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public EoeConfigInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -146,7 +146,7 @@ public struct NumConfiguredMailboxSlaves : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static NumConfiguredMailboxSlaves GetRootAsNumConfiguredMailboxSlaves(ByteBuffer _bb) { return GetRootAsNumConfiguredMailboxSlaves(_bb, new NumConfiguredMailboxSlaves()); }
   public static NumConfiguredMailboxSlaves GetRootAsNumConfiguredMailboxSlaves(ByteBuffer _bb, NumConfiguredMailboxSlaves obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyNumConfiguredMailboxSlaves(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, NumConfiguredMailboxSlavesVerify.Verify); }
+  public static bool VerifyNumConfiguredMailboxSlaves(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, NumConfiguredMailboxSlavesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public NumConfiguredMailboxSlaves __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -276,7 +276,7 @@ public struct NumConfiguredSlaves : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static NumConfiguredSlaves GetRootAsNumConfiguredSlaves(ByteBuffer _bb) { return GetRootAsNumConfiguredSlaves(_bb, new NumConfiguredSlaves()); }
   public static NumConfiguredSlaves GetRootAsNumConfiguredSlaves(ByteBuffer _bb, NumConfiguredSlaves obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyNumConfiguredSlaves(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, NumConfiguredSlavesVerify.Verify); }
+  public static bool VerifyNumConfiguredSlaves(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, NumConfiguredSlavesVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public NumConfiguredSlaves __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

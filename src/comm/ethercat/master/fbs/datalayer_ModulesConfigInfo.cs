@@ -19,7 +19,7 @@ namespace comm.ethercat.master.fbs
         /// moved past that prefix first.
         /// </summary>
         public static ModulesConfigInfo GetRootAsModulesConfigInfo(ByteBuffer _bb, ModulesConfigInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-        public static bool VerifyModulesConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ModulesConfigInfoVerify.Verify); }
+        public static bool VerifyModulesConfigInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ModulesConfigInfoVerify.Verify); }
         public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
         public ModulesConfigInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -23,7 +23,7 @@ public struct CloseInput : IFlatbufferObject
   /// that position.
   /// </summary>
   public static CloseInput GetRootAsCloseInput(ByteBuffer _bb, CloseInput obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCloseInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CloseInputVerify.Verify); }
+  public static bool VerifyCloseInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CloseInputVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CloseInput __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -22,7 +22,7 @@ public struct GetPositionInput : IFlatbufferObject
   /// untrusted bytes, since this does no bounds checking of its own.
   /// </summary>
   public static GetPositionInput GetRootAsGetPositionInput(ByteBuffer _bb, GetPositionInput obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyGetPositionInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, GetPositionInputVerify.Verify); }
+  public static bool VerifyGetPositionInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, GetPositionInputVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public GetPositionInput __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

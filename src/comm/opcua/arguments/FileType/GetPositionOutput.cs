@@ -21,7 +21,7 @@ public struct GetPositionOutput : IFlatbufferObject
   /// The uint at the buffer position is the root table offset counted from that position.
   /// </summary>
   public static GetPositionOutput GetRootAsGetPositionOutput(ByteBuffer _bb, GetPositionOutput obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyGetPositionOutput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, GetPositionOutputVerify.Verify); }
+  public static bool VerifyGetPositionOutput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, GetPositionOutputVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public GetPositionOutput __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

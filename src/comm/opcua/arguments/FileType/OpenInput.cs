@@ -23,7 +23,7 @@ public struct OpenInput : IFlatbufferObject
   /// beforehand.
   /// </summary>
   public static OpenInput GetRootAsOpenInput(ByteBuffer _bb, OpenInput obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyOpenInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, OpenInputVerify.Verify); }
+  public static bool VerifyOpenInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, OpenInputVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public OpenInput __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -11,7 +11,7 @@ public struct CloseAndUpdateInput : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CloseAndUpdateInput GetRootAsCloseAndUpdateInput(ByteBuffer _bb) { return GetRootAsCloseAndUpdateInput(_bb, new CloseAndUpdateInput()); }
   public static CloseAndUpdateInput GetRootAsCloseAndUpdateInput(ByteBuffer _bb, CloseAndUpdateInput obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCloseAndUpdateInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CloseAndUpdateInputVerify.Verify); }
+  public static bool VerifyCloseAndUpdateInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CloseAndUpdateInputVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CloseAndUpdateInput __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct CloseAndUpdateOutput : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static CloseAndUpdateOutput GetRootAsCloseAndUpdateOutput(ByteBuffer _bb) { return GetRootAsCloseAndUpdateOutput(_bb, new CloseAndUpdateOutput()); }
   public static CloseAndUpdateOutput GetRootAsCloseAndUpdateOutput(ByteBuffer _bb, CloseAndUpdateOutput obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCloseAndUpdateOutput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CloseAndUpdateOutputVerify.Verify); }
+  public static bool VerifyCloseAndUpdateOutput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CloseAndUpdateOutputVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CloseAndUpdateOutput __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

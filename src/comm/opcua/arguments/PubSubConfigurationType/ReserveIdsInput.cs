@@ -15,7 +15,7 @@ public struct ReserveIdsInput : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ReserveIdsInput GetRootAsReserveIdsInput(ByteBuffer _bb) { return GetRootAsReserveIdsInput(_bb, new ReserveIdsInput()); }
   public static ReserveIdsInput GetRootAsReserveIdsInput(ByteBuffer _bb, ReserveIdsInput obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyReserveIdsInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ReserveIdsInputVerify.Verify); }
+  public static bool VerifyReserveIdsInput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ReserveIdsInputVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ReserveIdsInput __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct ReserveIdsOutput : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ReserveIdsOutput GetRootAsReserveIdsOutput(ByteBuffer _bb) { return GetRootAsReserveIdsOutput(_bb, new ReserveIdsOutput()); }
   public static ReserveIdsOutput GetRootAsReserveIdsOutput(ByteBuffer _bb, ReserveIdsOutput obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyReserveIdsOutput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ReserveIdsOutputVerify.Verify); }
+  public static bool VerifyReserveIdsOutput(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ReserveIdsOutputVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ReserveIdsOutput __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct ClassConfig : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ClassConfig GetRootAsClassConfig(ByteBuffer _bb) { return GetRootAsClassConfig(_bb, new ClassConfig()); }
   public static ClassConfig GetRootAsClassConfig(ByteBuffer _bb, ClassConfig obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyClassConfig(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ClassConfigVerify.Verify); }
+  public static bool VerifyClassConfig(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ClassConfigVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ClassConfig __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

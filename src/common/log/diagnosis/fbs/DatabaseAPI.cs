@@ -14,7 +14,7 @@ public struct DiagnosisIdentificationWithTimestamp : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DiagnosisIdentificationWithTimestamp GetRootAsDiagnosisIdentificationWithTimestamp(ByteBuffer _bb) { return GetRootAsDiagnosisIdentificationWithTimestamp(_bb, new DiagnosisIdentificationWithTimestamp()); }
   public static DiagnosisIdentificationWithTimestamp GetRootAsDiagnosisIdentificationWithTimestamp(ByteBuffer _bb, DiagnosisIdentificationWithTimestamp obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDiagnosisIdentificationWithTimestamp(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DiagnosisIdentificationWithTimestampVerify.Verify); }
+  public static bool VerifyDiagnosisIdentificationWithTimestamp(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DiagnosisIdentificationWithTimestampVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DiagnosisIdentificationWithTimestamp __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct DiagnosisElements : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DiagnosisElements GetRootAsDiagnosisElements(ByteBuffer _bb) { return GetRootAsDiagnosisElements(_bb, new DiagnosisElements()); }
   public static DiagnosisElements GetRootAsDiagnosisElements(ByteBuffer _bb, DiagnosisElements obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDiagnosisElements(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DiagnosisElementsVerify.Verify); }
+  public static bool VerifyDiagnosisElements(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DiagnosisElementsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DiagnosisElements __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

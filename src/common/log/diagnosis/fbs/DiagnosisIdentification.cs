@@ -15,7 +15,7 @@ public struct DiagnosisIdentification : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static DiagnosisIdentification GetRootAsDiagnosisIdentification(ByteBuffer _bb) { return GetRootAsDiagnosisIdentification(_bb, new DiagnosisIdentification()); }
   public static DiagnosisIdentification GetRootAsDiagnosisIdentification(ByteBuffer _bb, DiagnosisIdentification obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyDiagnosisIdentification(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, DiagnosisIdentificationVerify.Verify); }
+  public static bool VerifyDiagnosisIdentification(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DiagnosisIdentificationVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DiagnosisIdentification __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

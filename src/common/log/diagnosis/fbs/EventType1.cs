@@ -15,7 +15,7 @@ public struct EventType1 : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static EventType1 GetRootAsEventType1(ByteBuffer _bb) { return GetRootAsEventType1(_bb, new EventType1()); }
   public static EventType1 GetRootAsEventType1(ByteBuffer _bb, EventType1 obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyEventType1(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, EventType1Verify.Verify); }
+  public static bool VerifyEventType1(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, EventType1Verify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public EventType1 __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

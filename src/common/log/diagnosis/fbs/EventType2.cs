@@ -15,7 +15,7 @@ public struct EventType2 : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static EventType2 GetRootAsEventType2(ByteBuffer _bb) { return GetRootAsEventType2(_bb, new EventType2()); }
   public static EventType2 GetRootAsEventType2(ByteBuffer _bb, EventType2 obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyEventType2(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, EventType2Verify.Verify); }
+  public static bool VerifyEventType2(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, EventType2Verify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public EventType2 __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

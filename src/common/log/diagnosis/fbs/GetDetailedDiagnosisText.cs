@@ -15,7 +15,7 @@ public struct GetDetailedDiagnosisText : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static GetDetailedDiagnosisText GetRootAsGetDetailedDiagnosisText(ByteBuffer _bb) { return GetRootAsGetDetailedDiagnosisText(_bb, new GetDetailedDiagnosisText()); }
   public static GetDetailedDiagnosisText GetRootAsGetDetailedDiagnosisText(ByteBuffer _bb, GetDetailedDiagnosisText obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyGetDetailedDiagnosisText(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, GetDetailedDiagnosisTextVerify.Verify); }
+  public static bool VerifyGetDetailedDiagnosisText(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, GetDetailedDiagnosisTextVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public GetDetailedDiagnosisText __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

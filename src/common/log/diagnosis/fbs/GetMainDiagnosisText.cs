@@ -19,7 +19,7 @@ public struct GetMainDiagnosisText : IFlatbufferObject
   /// Expects no file identifier and no size prefix. Fails when main_diagnosis_number is missing,
   /// because the verifier treats it as required.
   /// </summary>
-  public static bool VerifyGetMainDiagnosisText(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, GetMainDiagnosisTextVerify.Verify); }
+  public static bool VerifyGetMainDiagnosisText(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, GetMainDiagnosisTextVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public GetMainDiagnosisText __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct ListDiagnosisIdentificationWithTimestamp : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ListDiagnosisIdentificationWithTimestamp GetRootAsListDiagnosisIdentificationWithTimestamp(ByteBuffer _bb) { return GetRootAsListDiagnosisIdentificationWithTimestamp(_bb, new ListDiagnosisIdentificationWithTimestamp()); }
   public static ListDiagnosisIdentificationWithTimestamp GetRootAsListDiagnosisIdentificationWithTimestamp(ByteBuffer _bb, ListDiagnosisIdentificationWithTimestamp obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyListDiagnosisIdentificationWithTimestamp(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ListDiagnosisIdentificationWithTimestampVerify.Verify); }
+  public static bool VerifyListDiagnosisIdentificationWithTimestamp(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ListDiagnosisIdentificationWithTimestampVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ListDiagnosisIdentificationWithTimestamp __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -16,7 +16,7 @@ public struct LogParameters : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static LogParameters GetRootAsLogParameters(ByteBuffer _bb) { return GetRootAsLogParameters(_bb, new LogParameters()); }
   public static LogParameters GetRootAsLogParameters(ByteBuffer _bb, LogParameters obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyLogParameters(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, LogParametersVerify.Verify); }
+  public static bool VerifyLogParameters(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, LogParametersVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public LogParameters __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

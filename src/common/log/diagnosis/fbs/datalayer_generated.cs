@@ -199,7 +199,7 @@ public struct PendingDiagnosticState : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static PendingDiagnosticState GetRootAsPendingDiagnosticState(ByteBuffer _bb) { return GetRootAsPendingDiagnosticState(_bb, new PendingDiagnosticState()); }
   public static PendingDiagnosticState GetRootAsPendingDiagnosticState(ByteBuffer _bb, PendingDiagnosticState obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyPendingDiagnosticState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, PendingDiagnosticStateVerify.Verify); }
+  public static bool VerifyPendingDiagnosticState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, PendingDiagnosticStateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public PendingDiagnosticState __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -276,7 +276,7 @@ public struct RegistrationFile : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static RegistrationFile GetRootAsRegistrationFile(ByteBuffer _bb) { return GetRootAsRegistrationFile(_bb, new RegistrationFile()); }
   public static RegistrationFile GetRootAsRegistrationFile(ByteBuffer _bb, RegistrationFile obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyRegistrationFile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, RegistrationFileVerify.Verify); }
+  public static bool VerifyRegistrationFile(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, RegistrationFileVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public RegistrationFile __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

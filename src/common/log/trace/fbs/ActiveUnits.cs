@@ -15,7 +15,7 @@ public struct ActiveUnits : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static ActiveUnits GetRootAsActiveUnits(ByteBuffer _bb) { return GetRootAsActiveUnits(_bb, new ActiveUnits()); }
   public static ActiveUnits GetRootAsActiveUnits(ByteBuffer _bb, ActiveUnits obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyActiveUnits(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ActiveUnitsVerify.Verify); }
+  public static bool VerifyActiveUnits(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ActiveUnitsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public ActiveUnits __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

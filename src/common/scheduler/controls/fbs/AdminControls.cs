@@ -16,7 +16,7 @@ public struct AdminControls : IFlatbufferObject
   /// Passes an empty identifier, so the buffer's file identifier is not checked; false means no
   /// size prefix is expected.
   /// </summary>
-  public static bool VerifyAdminControls(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AdminControlsVerify.Verify); }
+  public static bool VerifyAdminControls(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AdminControlsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AdminControls __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct CpuLoadSettings : IFlatbufferObject
   /// buffer needs Position moved past its 4-byte length first.
   /// </summary>
   public static CpuLoadSettings GetRootAsCpuLoadSettings(ByteBuffer _bb, CpuLoadSettings obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyCpuLoadSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, CpuLoadSettingsVerify.Verify); }
+  public static bool VerifyCpuLoadSettings(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, CpuLoadSettingsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CpuLoadSettings __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -190,7 +190,7 @@ public struct Type : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Type GetRootAsType(ByteBuffer _bb) { return GetRootAsType(_bb, new Type()); }
   public static Type GetRootAsType(ByteBuffer _bb, Type obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, TypeVerify.Verify); }
+  public static bool VerifyType(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, TypeVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Type __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Watchdog : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Watchdog GetRootAsWatchdog(ByteBuffer _bb) { return GetRootAsWatchdog(_bb, new Watchdog()); }
   public static Watchdog GetRootAsWatchdog(ByteBuffer _bb, Watchdog obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyWatchdog(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, WatchdogVerify.Verify); }
+  public static bool VerifyWatchdog(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, WatchdogVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Watchdog __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -14,7 +14,7 @@ public struct AppIdmUserInfos : IFlatbufferObject
   /// <summary>
   /// Expects a buffer without a size prefix.
   /// </summary>
-  public static bool VerifyAppIdmUserInfos(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AppIdmUserInfosVerify.Verify); }
+  public static bool VerifyAppIdmUserInfos(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AppIdmUserInfosVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AppIdmUserInfos __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct AppIdmUserLogin : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AppIdmUserLogin GetRootAsAppIdmUserLogin(ByteBuffer _bb) { return GetRootAsAppIdmUserLogin(_bb, new AppIdmUserLogin()); }
   public static AppIdmUserLogin GetRootAsAppIdmUserLogin(ByteBuffer _bb, AppIdmUserLogin obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAppIdmUserLogin(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, plc.belneren.datalayer.fbs.AppIdmUserLoginVerify.Verify); }
+  public static bool VerifyAppIdmUserLogin(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, plc.belneren.datalayer.fbs.AppIdmUserLoginVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AppIdmUserLogin __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -18,7 +18,7 @@ public struct AppInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AppInfo GetRootAsAppInfo(ByteBuffer _bb) { return GetRootAsAppInfo(_bb, new AppInfo()); }
   public static AppInfo GetRootAsAppInfo(ByteBuffer _bb, AppInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAppInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, plc.belneren.datalayer.fbs.AppInfoVerify.Verify); }
+  public static bool VerifyAppInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, plc.belneren.datalayer.fbs.AppInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AppInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

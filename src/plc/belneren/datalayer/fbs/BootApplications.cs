@@ -15,7 +15,7 @@ public struct BootApplications : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static BootApplications GetRootAsBootApplications(ByteBuffer _bb) { return GetRootAsBootApplications(_bb, new BootApplications()); }
   public static BootApplications GetRootAsBootApplications(ByteBuffer _bb, BootApplications obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyBootApplications(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, BootApplicationsVerify.Verify); }
+  public static bool VerifyBootApplications(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, BootApplicationsVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public BootApplications __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

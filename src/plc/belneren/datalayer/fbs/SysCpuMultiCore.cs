@@ -19,7 +19,7 @@ public struct SysCpuMultiCore : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static SysCpuMultiCore GetRootAsSysCpuMultiCore(ByteBuffer _bb) { return GetRootAsSysCpuMultiCore(_bb, new SysCpuMultiCore()); }
   public static SysCpuMultiCore GetRootAsSysCpuMultiCore(ByteBuffer _bb, SysCpuMultiCore obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifySysCpuMultiCore(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, SysCpuMultiCoreVerify.Verify); }
+  public static bool VerifySysCpuMultiCore(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SysCpuMultiCoreVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SysCpuMultiCore __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -19,7 +19,7 @@ public struct AppState : IFlatbufferObject
   /// The empty identifier means no file identifier is checked. false means the buffer is expected
   /// without a size prefix.
   /// </summary>
-  public static bool VerifyAppState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AppStateVerify.Verify); }
+  public static bool VerifyAppState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AppStateVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AppState __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -93,7 +93,7 @@ public struct AppTaskInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AppTaskInfo GetRootAsAppTaskInfo(ByteBuffer _bb) { return GetRootAsAppTaskInfo(_bb, new AppTaskInfo()); }
   public static AppTaskInfo GetRootAsAppTaskInfo(ByteBuffer _bb, AppTaskInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAppTaskInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AppTaskInfoVerify.Verify); }
+  public static bool VerifyAppTaskInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AppTaskInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AppTaskInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -336,7 +336,7 @@ public struct AppTasksInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static AppTasksInfo GetRootAsAppTasksInfo(ByteBuffer _bb) { return GetRootAsAppTasksInfo(_bb, new AppTasksInfo()); }
   public static AppTasksInfo GetRootAsAppTasksInfo(ByteBuffer _bb, AppTasksInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyAppTasksInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AppTasksInfoVerify.Verify); }
+  public static bool VerifyAppTasksInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AppTasksInfoVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public AppTasksInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

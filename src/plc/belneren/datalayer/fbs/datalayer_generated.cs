@@ -16,7 +16,7 @@ namespace plc.belneren.datalayer.fbs
     /// Checks bounds and alignment before any field is read; an empty identifier and false mean no
     /// file identifier and no size prefix are expected.
     /// </summary>
-    public static bool VerifyAppReset(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AppResetVerify.Verify); }
+    public static bool VerifyAppReset(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AppResetVerify.Verify); }
     public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     public AppReset __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

@@ -15,7 +15,7 @@ public struct Class : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Class GetRootAsClass(ByteBuffer _bb) { return GetRootAsClass(_bb, new Class()); }
   public static Class GetRootAsClass(ByteBuffer _bb, Class obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyClass(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ClassVerify.Verify); }
+  public static bool VerifyClass(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ClassVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Class __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -87,7 +87,7 @@ public struct Configuration : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Configuration GetRootAsConfiguration(ByteBuffer _bb) { return GetRootAsConfiguration(_bb, new Configuration()); }
   public static Configuration GetRootAsConfiguration(ByteBuffer _bb, Configuration obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public static bool VerifyConfiguration(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, ConfigurationVerify.Verify); }
+  public static bool VerifyConfiguration(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ConfigurationVerify.Verify); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Configuration __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
