@@ -89,4 +89,33 @@ public struct PipelineValidation : IFlatbufferObject
   }
 }
 
+public class PipelineValidationT
+{
+  public List<SinglePipelineValidationT> Validations { get; set; }
+
+  public PipelineValidationT() {
+    this.Validations = null;
+  }
+
+  public static PipelineValidationT DeserializeFromBinary(byte[] fbBuffer) {
+    return PipelineValidation.GetRootAsPipelineValidation(new ByteBuffer(fbBuffer)).UnPack();
+  }
+  public byte[] SerializeToBinary() {
+    var fbb = new FlatBufferBuilder(0x10000);
+    PipelineValidation.FinishPipelineValidationBuffer(fbb, PipelineValidation.Pack(fbb, this));
+    return fbb.DataBuffer.ToSizedArray();
+  }
+}
+
+
+static public class PipelineValidationVerify
+{
+  static public bool Verify(Google.FlatBuffers.Verifier verifier, uint tablePos)
+  {
+    return verifier.VerifyTableStart(tablePos)
+      && verifier.VerifyVectorOfTables(tablePos, 4 /*Validations*/, motion.sync.fbtypes.SinglePipelineValidationVerify.Verify, false)
+      && verifier.VerifyTableEnd(tablePos);
+  }
+}
+
 }
