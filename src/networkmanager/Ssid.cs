@@ -88,4 +88,18 @@ public class SsidT
   }
 }
 
+
+static public class SsidVerify
+{
+  static public bool Verify(Google.FlatBuffers.Verifier verifier, uint tablePos)
+  {
+    return verifier.VerifyTableStart(tablePos)
+      && verifier.VerifyString(tablePos, 4 /*Ssid*/, false)
+      && verifier.VerifyString(tablePos, 6 /*State*/, false)
+      && verifier.VerifyField(tablePos, 8 /*Autoconnect*/, 1 /*bool*/, 1, false)
+      && verifier.VerifyField(tablePos, 10 /*Connected*/, 1 /*bool*/, 1, false)
+      && verifier.VerifyTableEnd(tablePos);
+  }
+}
+
 }

@@ -46,7 +46,7 @@ public struct Connectivity : IFlatbufferObject
   }
   public static Offset<Connectivity> Pack(FlatBufferBuilder builder, ConnectivityT _o) {
     if (_o == null) return default(Offset<Connectivity>);
-    var _ethernet = _o.Ethernet == null ? default(Offset<Ethernet>) : Ethernet.Pack(builder, _o.Ethernet);
+    var _ethernet = _o.Ethernet == null ? default(Offset<Ethernet>) : systeminfo.Ethernet.Pack(builder, _o.Ethernet);
     return CreateConnectivity(
       builder,
       _ethernet);

@@ -75,4 +75,36 @@ public struct Kernel : IFlatbufferObject
 }
 
 
+public class KernelT
+{
+  public string RealtimeCapable { get; set; }
+  public List<string> Modules { get; set; }
+
+  public KernelT() {
+    this.RealtimeCapable = null;
+    this.Modules = null;
+  }
+
+  public static KernelT DeserializeFromBinary(byte[] fbBuffer) {
+    return Kernel.GetRootAsKernel(new ByteBuffer(fbBuffer)).UnPack();
+  }
+  public byte[] SerializeToBinary() {
+    var fbb = new FlatBufferBuilder(0x10000);
+    Kernel.FinishKernelBuffer(fbb, Kernel.Pack(fbb, this));
+    return fbb.DataBuffer.ToSizedArray();
+  }
+}
+
+
+static public class KernelVerify
+{
+  static public bool Verify(Google.FlatBuffers.Verifier verifier, uint tablePos)
+  {
+    return verifier.VerifyTableStart(tablePos)
+      && verifier.VerifyString(tablePos, 4 /*RealtimeCapable*/, false)
+      && verifier.VerifyVectorOfStrings(tablePos, 6 /*Modules*/, false)
+      && verifier.VerifyTableEnd(tablePos);
+  }
+}
+
 }

@@ -9,6 +9,57 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
+public struct SecondarySerialNumbers : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public static SecondarySerialNumbers GetRootAsSecondarySerialNumbers(ByteBuffer _bb) { return GetRootAsSecondarySerialNumbers(_bb, new SecondarySerialNumbers()); }
+  public static SecondarySerialNumbers GetRootAsSecondarySerialNumbers(ByteBuffer _bb, SecondarySerialNumbers obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
+  public static bool VerifySecondarySerialNumbers(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SecondarySerialNumbersVerify.Verify); }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public SecondarySerialNumbers __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public SecondarySerialNumber? SecondarySerialNumbers_(int j) { int o = __p.__offset(4); return o != 0 ? (SecondarySerialNumber?)(new SecondarySerialNumber()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int SecondarySerialNumbers_Length { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
+
+  public static Offset<SecondarySerialNumbers> CreateSecondarySerialNumbers(FlatBufferBuilder builder,
+      VectorOffset secondarySerialNumbersOffset = default(VectorOffset)) {
+    builder.StartTable(1);
+    SecondarySerialNumbers.AddSecondarySerialNumbers(builder, secondarySerialNumbersOffset);
+    return SecondarySerialNumbers.EndSecondarySerialNumbers(builder);
+  }
+
+  public static void StartSecondarySerialNumbers(FlatBufferBuilder builder) { builder.StartTable(1); }
+  public static void AddSecondarySerialNumbers(FlatBufferBuilder builder, VectorOffset secondarySerialNumbersOffset) { builder.AddOffset(0, secondarySerialNumbersOffset.Value, 0); }
+  public static VectorOffset CreateSecondarySerialNumbersVector(FlatBufferBuilder builder, Offset<SecondarySerialNumber>[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
+  public static Offset<SecondarySerialNumbers> EndSecondarySerialNumbers(FlatBufferBuilder builder) {
+    int o = builder.EndTable();
+    return new Offset<SecondarySerialNumbers>(o);
+  }
+  public static void FinishSecondarySerialNumbersBuffer(FlatBufferBuilder builder, Offset<SecondarySerialNumbers> offset) { builder.Finish(offset.Value); }
+  public SecondarySerialNumbersT UnPack() {
+    var _o = new SecondarySerialNumbersT();
+    this.UnPackTo(_o);
+    return _o;
+  }
+  public void UnPackTo(SecondarySerialNumbersT _o) {
+    _o.SecondarySerialNumbers_ = new List<SecondarySerialNumberT>();
+    for (var _j = 0; _j < this.SecondarySerialNumbers_Length; ++_j) {_o.SecondarySerialNumbers_.Add(this.SecondarySerialNumbers_(_j).HasValue ? this.SecondarySerialNumbers_(_j).Value.UnPack() : null);}
+  }
+  public static Offset<SecondarySerialNumbers> Pack(FlatBufferBuilder builder, SecondarySerialNumbersT _o) {
+    if (_o == null) return default(Offset<SecondarySerialNumbers>);
+    var _secondarySerialNumbers = default(VectorOffset);
+    if (_o.SecondarySerialNumbers_ != null) {
+      var __secondarySerialNumbers = new Offset<SecondarySerialNumber>[_o.SecondarySerialNumbers_.Count];
+      for (var _j = 0; _j < __secondarySerialNumbers.Length; ++_j) { __secondarySerialNumbers[_j] = SecondarySerialNumber.Pack(builder, _o.SecondarySerialNumbers_[_j]); }
+      _secondarySerialNumbers = CreateSecondarySerialNumbersVector(builder, __secondarySerialNumbers);
+    }
+    return CreateSecondarySerialNumbers(
+      builder,
+      _secondarySerialNumbers);
+  }
+}
+
 public class SecondarySerialNumbersT
 {
   public List<SecondarySerialNumberT> SecondarySerialNumbers_ { get; set; }
