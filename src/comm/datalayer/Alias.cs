@@ -94,4 +94,100 @@ static public class AliasesVerify
   }
 }
 
+public struct Alias : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public static Alias GetRootAsAlias(ByteBuffer _bb) { return GetRootAsAlias(_bb, new Alias()); }
+  public static Alias GetRootAsAlias(ByteBuffer _bb, Alias obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
+  public static bool VerifyAlias(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AliasVerify.Verify); }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public Alias __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public string Name { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+
+  public static Offset<Alias> CreateAlias(FlatBufferBuilder builder,
+      StringOffset nameOffset = default(StringOffset)) {
+    builder.StartTable(1);
+    Alias.AddName(builder, nameOffset);
+    return Alias.EndAlias(builder);
+  }
+
+  public static void StartAlias(FlatBufferBuilder builder) { builder.StartTable(1); }
+  public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { builder.AddOffset(0, nameOffset.Value, 0); }
+  public static Offset<Alias> EndAlias(FlatBufferBuilder builder) {
+    int o = builder.EndTable();
+    builder.Required(o, 4);  // name
+    return new Offset<Alias>(o);
+  }
+  public static void FinishAliasBuffer(FlatBufferBuilder builder, Offset<Alias> offset) { builder.Finish(offset.Value); }
+  public static void FinishSizePrefixedAliasBuffer(FlatBufferBuilder builder, Offset<Alias> offset) { builder.FinishSizePrefixed(offset.Value); }
+
+  public static Alias? __lookup_by_key(int vectorLocation, string key, ByteBuffer bb) {
+    Alias obj_ = new Alias();
+    int span = bb.GetInt(vectorLocation - 4);
+    int start = 0;
+    while (span != 0) {
+      int middle = span / 2;
+      int tableOffset = Table.__indirect(vectorLocation + 4 * (start + middle), bb);
+      obj_.__assign(tableOffset, bb);
+      int comp = obj_.Name.CompareTo(key);
+      if (comp > 0) {
+        span = middle;
+      } else if (comp < 0) {
+        middle++;
+        start += middle;
+        span -= middle;
+      } else {
+        return obj_;
+      }
+    }
+    return null;
+  }
+  public AliasT UnPack() {
+    var _o = new AliasT();
+    this.UnPackTo(_o);
+    return _o;
+  }
+  public void UnPackTo(AliasT _o) {
+    _o.Name = this.Name;
+  }
+  public static Offset<Alias> Pack(FlatBufferBuilder builder, AliasT _o) {
+    if (_o == null) return default(Offset<Alias>);
+    var _name = _o.Name == null ? default(StringOffset) : builder.CreateString(_o.Name);
+    return CreateAlias(
+      builder,
+      _name);
+  }
+}
+
+public class AliasT
+{
+  public string Name { get; set; }
+
+  public AliasT() {
+    this.Name = null;
+  }
+
+  public static AliasT DeserializeFromBinary(byte[] fbBuffer) {
+    return Alias.GetRootAsAlias(new ByteBuffer(fbBuffer)).UnPack();
+  }
+  public byte[] SerializeToBinary() {
+    var fbb = new FlatBufferBuilder(0x10000);
+    Alias.FinishAliasBuffer(fbb, Alias.Pack(fbb, this));
+    return fbb.DataBuffer.ToSizedArray();
+  }
+}
+
+
+static public class AliasVerify
+{
+  static public bool Verify(Google.FlatBuffers.Verifier verifier, uint tablePos)
+  {
+    return verifier.VerifyTableStart(tablePos)
+      && verifier.VerifyString(tablePos, 4 /*Name*/, true)
+      && verifier.VerifyTableEnd(tablePos);
+  }
+}
+
 }
