@@ -9,6 +9,11 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
+public enum Timer : sbyte
+{
+  EQUIDISTANCE = 0,
+};
+
 public struct DurationTimer : IFlatbufferObject
 {
   private Table __p;
