@@ -89,8 +89,9 @@ public class AxisProfileTests
   [Fact]
   public void AbsentCategoryReadsAsDrive()
   {
-    var back = ProfileCategoryT.DeserializeFromBinary(new ProfileCategoryT().SerializeToBinary());
-    Assert.Equal(CategoryOfProfile.CATEGORY_DRIVE, back.Category);
-    Assert.Equal(ProfileType.Unknown, profileT.DeserializeFromBinary(new profileT { Name = "p" }.SerializeToBinary()).Type);
+    // The schema default is 1: an absent category reads as CATEGORY_DRIVE, and 0 is written so that it comes back.
+    var bytes = new ProfileCategoryT().SerializeToBinary();
+    Assert.Equal(CategoryOfProfile.CATEGORY_DRIVE, ProfileCategoryT.DeserializeFromBinary(bytes).Category);
+    Assert.Equal((CategoryOfProfile)0, ProfileCategoryT.DeserializeFromBinary(new ProfileCategoryT { Category = 0 }.SerializeToBinary()).Category);
   }
 }

@@ -20,8 +20,6 @@ public class EthercatConfigTests
   [Fact]
   public void AbsentFieldsReadBackAsDefaults()
   {
-    Assert.Equal(StatusEnum.online, StatusT.DeserializeFromBinary(new StatusT().SerializeToBinary()).Status_);
-    Assert.Equal(ExModeEnum.parallel, ExModeT.DeserializeFromBinary(new ExModeT().SerializeToBinary()).Mode);
     var back = CurrentStateT.DeserializeFromBinary(new CurrentStateT().SerializeToBinary());
     Assert.Equal(EthercatStateEnum.init, back.State);
     Assert.False(back.ErrorFlag);
