@@ -102,7 +102,7 @@ static public class ByteStringVerify
   static public bool Verify(Google.FlatBuffers.Verifier verifier, uint tablePos)
   {
     return verifier.VerifyTableStart(tablePos)
-      && verifier.VerifyVector(tablePos, 4 /*Value*/, 1 /*byte*/, false)
+      && verifier.VerifyVectorOfData(tablePos, 4 /*Value*/, 1 /*byte*/, false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

@@ -97,10 +97,10 @@ public struct ClientConfiguration : IFlatbufferObject
     if (_o == null) return default(Offset<ClientConfiguration>);
     var _name = _o.Name == null ? default(StringOffset) : builder.CreateString(_o.Name);
     var _endpoint_url = _o.EndpointUrl == null ? default(StringOffset) : builder.CreateString(_o.EndpointUrl);
-    var _session_configuration = _o.SessionConfiguration == null ? default(Offset<SessionConfiguration>) : SessionConfiguration.Pack(builder, _o.SessionConfiguration);
-    var _timeout_configuration = _o.TimeoutConfiguration == null ? default(Offset<TimeoutConfiguration>) : TimeoutConfiguration.Pack(builder, _o.TimeoutConfiguration);
-    var _redundancy_configuration = _o.RedundancyConfiguration == null ? default(Offset<RedundancyConfiguration>) : RedundancyConfiguration.Pack(builder, _o.RedundancyConfiguration);
-    var _subscription_configuration = _o.SubscriptionConfiguration == null ? default(Offset<SubscriptionConfiguration>) : SubscriptionConfiguration.Pack(builder, _o.SubscriptionConfiguration);
+    var _session_configuration = _o.SessionConfiguration == null ? default(Offset<SessionConfiguration>) : comm.opcua.client.SessionConfiguration.Pack(builder, _o.SessionConfiguration);
+    var _timeout_configuration = _o.TimeoutConfiguration == null ? default(Offset<TimeoutConfiguration>) : comm.opcua.client.TimeoutConfiguration.Pack(builder, _o.TimeoutConfiguration);
+    var _redundancy_configuration = _o.RedundancyConfiguration == null ? default(Offset<RedundancyConfiguration>) : comm.opcua.client.RedundancyConfiguration.Pack(builder, _o.RedundancyConfiguration);
+    var _subscription_configuration = _o.SubscriptionConfiguration == null ? default(Offset<SubscriptionConfiguration>) : comm.opcua.client.SubscriptionConfiguration.Pack(builder, _o.SubscriptionConfiguration);
     return CreateClientConfiguration(
       builder,
       _name,

@@ -20,14 +20,14 @@ public struct SessionConfiguration : IFlatbufferObject
   public SessionConfiguration __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public UserIdentityToken? UserToken { get { int o = __p.__offset(4); return o != 0 ? (UserIdentityToken?)(new UserIdentityToken()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
-  public MessageSecurityMode? MessageSecurityMode { get { int o = __p.__offset(6); return o != 0 ? (MessageSecurityMode?)(new MessageSecurityMode()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public comm.opcua.enumeration.MessageSecurityModeType? MessageSecurityMode { get { int o = __p.__offset(6); return o != 0 ? (comm.opcua.enumeration.MessageSecurityModeType?)(new comm.opcua.enumeration.MessageSecurityModeType()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public SecurityPolicy? SecurityPolicy { get { int o = __p.__offset(8); return o != 0 ? (SecurityPolicy?)(new SecurityPolicy()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public string LocaleIds(int j) { int o = __p.__offset(10); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
   public int LocaleIdsLength { get { int o = __p.__offset(10); return o != 0 ? __p.__vector_len(o) : 0; } }
 
   public static Offset<SessionConfiguration> CreateSessionConfiguration(FlatBufferBuilder builder,
       Offset<UserIdentityToken> userTokenOffset = default(Offset<UserIdentityToken>),
-      Offset<MessageSecurityMode> messageSecurityModeOffset = default(Offset<MessageSecurityMode>),
+      Offset<comm.opcua.enumeration.MessageSecurityModeType> messageSecurityModeOffset = default(Offset<comm.opcua.enumeration.MessageSecurityModeType>),
       Offset<SecurityPolicy> securityPolicyOffset = default(Offset<SecurityPolicy>),
       VectorOffset localeIdsOffset = default(VectorOffset)) {
     builder.StartTable(4);
@@ -40,7 +40,7 @@ public struct SessionConfiguration : IFlatbufferObject
 
   public static void StartSessionConfiguration(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static void AddUserToken(FlatBufferBuilder builder, Offset<UserIdentityToken> userTokenOffset) { builder.AddOffset(0, userTokenOffset.Value, 0); }
-  public static void AddMessageSecurityMode(FlatBufferBuilder builder, Offset<MessageSecurityMode> messageSecurityModeOffset) { builder.AddOffset(1, messageSecurityModeOffset.Value, 0); }
+  public static void AddMessageSecurityMode(FlatBufferBuilder builder, Offset<comm.opcua.enumeration.MessageSecurityModeType> messageSecurityModeOffset) { builder.AddOffset(1, messageSecurityModeOffset.Value, 0); }
   public static void AddSecurityPolicy(FlatBufferBuilder builder, Offset<SecurityPolicy> securityPolicyOffset) { builder.AddOffset(2, securityPolicyOffset.Value, 0); }
   public static void AddLocaleIds(FlatBufferBuilder builder, VectorOffset localeIdsOffset) { builder.AddOffset(3, localeIdsOffset.Value, 0); }
   public static VectorOffset CreateLocaleIdsVector(FlatBufferBuilder builder, StringOffset[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
@@ -69,7 +69,7 @@ public struct SessionConfiguration : IFlatbufferObject
   public static Offset<SessionConfiguration> Pack(FlatBufferBuilder builder, SessionConfigurationT _o) {
     if (_o == null) return default(Offset<SessionConfiguration>);
     var _userToken = _o.UserToken == null ? default(Offset<UserIdentityToken>) : UserIdentityToken.Pack(builder, _o.UserToken);
-    var _messageSecurityMode = _o.MessageSecurityMode == null ? default(Offset<MessageSecurityMode>) : comm.opcua.client.MessageSecurityMode.Pack(builder, _o.MessageSecurityMode);
+    var _messageSecurityMode = _o.MessageSecurityMode == null ? default(Offset<comm.opcua.enumeration.MessageSecurityModeType>) : comm.opcua.enumeration.MessageSecurityModeType.Pack(builder, _o.MessageSecurityMode);
     var _securityPolicy = _o.SecurityPolicy == null ? default(Offset<SecurityPolicy>) : comm.opcua.client.SecurityPolicy.Pack(builder, _o.SecurityPolicy);
     var _localeIds = default(VectorOffset);
     if (_o.LocaleIds != null) {
@@ -89,7 +89,7 @@ public struct SessionConfiguration : IFlatbufferObject
 public class SessionConfigurationT
 {
   public UserIdentityTokenT UserToken { get; set; }
-  public MessageSecurityModeT MessageSecurityMode { get; set; }
+  public comm.opcua.enumeration.MessageSecurityModeTypeT MessageSecurityMode { get; set; }
   public SecurityPolicyT SecurityPolicy { get; set; }
   public List<string> LocaleIds { get; set; }
 
@@ -116,7 +116,7 @@ static public class SessionConfigurationVerify
   {
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyTable(tablePos, 4 /*UserToken*/, UserIdentityTokenVerify.Verify, false)
-      && verifier.VerifyTable(tablePos, 6 /*MessageSecurityMode*/, MessageSecurityModeVerify.Verify, false)
+      && verifier.VerifyTable(tablePos, 6 /*MessageSecurityMode*/, comm.opcua.enumeration.MessageSecurityModeTypeVerify.Verify, false)
       && verifier.VerifyTable(tablePos, 8 /*SecurityPolicy*/, SecurityPolicyVerify.Verify, false)
       && verifier.VerifyVectorOfStrings(tablePos, 10 /*LocaleIds*/, false)
       && verifier.VerifyTableEnd(tablePos);
