@@ -70,4 +70,19 @@ public class OpcUaClientTests
     Assert.Equal(ConnectionState.DISCONNECTED, StateT.DeserializeFromBinary(new StateT().SerializeToBinary()).State_);
     Assert.Equal(EnumSecurityPolicy.BESTAVAILABLE, SecurityPolicyT.DeserializeFromBinary(new SecurityPolicyT().SerializeToBinary()).SecurityPolicy_);
   }
+
+  [Fact]
+  public void VerifierRefusesPlaceholdersWithoutARequiredString()
+  {
+    var full = new AddressPlaceholdersT { Ns = "ns", String = "s", Integer = "i", Guid = "g", Opaque = "o" }.SerializeToBinary();
+    Assert.True(AddressPlaceholders.VerifyAddressPlaceholders(new ByteBuffer(full)));
+
+    // Written without the generated End, which would refuse the missing fields itself.
+    var builder = new FlatBufferBuilder(64);
+    var ns = builder.CreateString("ns");
+    AddressPlaceholders.StartAddressPlaceholders(builder);
+    AddressPlaceholders.AddNs(builder, ns);
+    builder.Finish(builder.EndTable());
+    Assert.False(AddressPlaceholders.VerifyAddressPlaceholders(new ByteBuffer(builder.SizedByteArray())));
+  }
 }

@@ -226,7 +226,7 @@ static public class PropertyVerify
     // 6 is then verified with the table kind that byte names. Both fields are optional.
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*RuleType*/, 1 /*Properties*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4, 6, PropertiesVerify.Verify, false)
+      && verifier.VerifyUnion(tablePos, 4, 6, UnionTag.Verify(tablePos, 4, PropertiesVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

@@ -141,7 +141,7 @@ static public class VariantVerify
   {
     return verifier.VerifyTableStart(tablePos)
           && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*VariantUnion*/, 1, false)
-          && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, VariantUnionVerify.Verify), false)
+          && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, UnionTag.Verify(tablePos, 4, VariantUnionVerify.Verify), false)
           && verifier.VerifyTableEnd(tablePos);
   }
 }

@@ -147,11 +147,11 @@ static public class AddressPlaceholdersVerify
   static public bool Verify(Google.FlatBuffers.Verifier verifier, uint tablePos)
   {
     return verifier.VerifyTableStart(tablePos)
-      && verifier.VerifyString(tablePos, 4 /*Ns*/, false)
-      && verifier.VerifyString(tablePos, 6 /*String*/, false)
-      && verifier.VerifyString(tablePos, 8 /*Integer*/, false)
-      && verifier.VerifyString(tablePos, 10 /*Guid*/, false)
-      && verifier.VerifyString(tablePos, 12 /*Opaque*/, false)
+      && verifier.VerifyString(tablePos, 4 /*Ns*/, true)
+      && verifier.VerifyString(tablePos, 6 /*String*/, true)
+      && verifier.VerifyString(tablePos, 8 /*Integer*/, true)
+      && verifier.VerifyString(tablePos, 10 /*Guid*/, true)
+      && verifier.VerifyString(tablePos, 12 /*Opaque*/, true)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

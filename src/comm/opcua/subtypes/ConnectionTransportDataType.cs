@@ -88,7 +88,7 @@ static public class ConnectionTransportDataTypeVerify
   {
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.ConnectionTransportDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4, 6, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.ConnectionTransportDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4, 6, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.ConnectionTransportDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

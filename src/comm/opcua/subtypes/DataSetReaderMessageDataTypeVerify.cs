@@ -18,7 +18,7 @@ public static class DataSetReaderMessageDataTypeVerify
     // Table start must pass first, since the field and union checks read the vtable it validates.
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.DataSetReaderMessageDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4, 6, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.DataSetReaderMessageDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4, 6, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.DataSetReaderMessageDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

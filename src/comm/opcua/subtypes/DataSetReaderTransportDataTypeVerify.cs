@@ -17,7 +17,7 @@ public static class DataSetReaderTransportDataTypeVerify
     // Union verification picks the nested checker by the tag byte read from slot 4.
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.DataSetReaderTransportDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4, 6, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.DataSetReaderTransportDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4, 6, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.DataSetReaderTransportDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

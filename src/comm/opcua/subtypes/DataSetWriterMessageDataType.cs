@@ -114,7 +114,7 @@ public static class DataSetWriterMessageDataTypeVerify
   {
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.DataSetWriterMessageDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4, 6, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.DataSetWriterMessageDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4, 6, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.DataSetWriterMessageDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

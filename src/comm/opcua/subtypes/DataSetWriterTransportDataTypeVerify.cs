@@ -16,7 +16,7 @@ public static class DataSetWriterTransportDataTypeVerify
   {
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.DataSetWriterTransportDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4, 6, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.DataSetWriterTransportDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4, 6, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.DataSetWriterTransportDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

@@ -17,7 +17,7 @@ public static class PublishedDataSetSourceDataTypeVerify
     // The union check reads the tag to choose which source checker runs.
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.PublishedDataSetSourceDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4, 6, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.PublishedDataSetSourceDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4, 6, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.PublishedDataSetSourceDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

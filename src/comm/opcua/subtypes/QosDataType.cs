@@ -111,7 +111,7 @@ public static class QosDataTypeVerify
     // tag's verifier, and neither field is required.
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.QosDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.QosDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.QosDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

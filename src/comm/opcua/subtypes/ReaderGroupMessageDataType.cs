@@ -95,7 +95,7 @@ public static class ReaderGroupMessageDataTypeVerify
     // 4.
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.ReaderGroupMessageDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.ReaderGroupMessageDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.ReaderGroupMessageDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

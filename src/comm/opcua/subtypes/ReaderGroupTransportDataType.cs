@@ -92,7 +92,7 @@ public static class ReaderGroupTransportDataTypeVerify
     // Tag and union are both optional; the body is checked against the verifier chosen by the tag.
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.ReaderGroupTransportDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.ReaderGroupTransportDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.ReaderGroupTransportDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

@@ -101,7 +101,7 @@ public static class ReceiveQosDataTypeVerify
     // Optional tag and union; the body is checked by the verifier picked from the tag at offset 4.
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.ReceiveQosDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.ReceiveQosDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.ReceiveQosDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

@@ -117,7 +117,7 @@ public static class SubscribedDataSetDataTypeVerify
     // Neither field is required; the union is checked by the verifier that matches the tag.
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ValueType*/, 1 /*comm.opcua.subtypesunion.SubscribedDataSetDataType*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, comm.opcua.builtin.UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.SubscribedDataSetDataTypeVerify.Verify), false)
+      && verifier.VerifyUnion(tablePos, 4 /*ValueType*/, 6 /*Value*/, UnionTag.Verify(tablePos, 4, comm.opcua.subtypesunion.SubscribedDataSetDataTypeVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

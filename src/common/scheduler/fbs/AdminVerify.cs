@@ -19,7 +19,7 @@ static public class AdminVerify
       && verifier.VerifyField(tablePos, 8 /*StartupErrorReaction*/, 1 /*CurrentErrorReaction*/, 1, false)
       && verifier.VerifyField(tablePos, 10 /*TriggerSource*/, 1 /*CurrentTrigger*/, 1, false)
       && verifier.VerifyField(tablePos, 12 /*ControlDebugType*/, 1 /*common.scheduler.controls.fbs.Controls*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 12, 14 /*ControlDebug*/, common.scheduler.controls.fbs.ControlsVerify.Verify, false)
+      && verifier.VerifyUnion(tablePos, 12, 14 /*ControlDebug*/, UnionTag.Verify(tablePos, 12, common.scheduler.controls.fbs.ControlsVerify.Verify), false)
       && verifier.VerifyTable(tablePos, 16 /*CpuInfo*/, common.scheduler.fbs.CpuInfoVerify.Verify, false)
       && verifier.VerifyTableEnd(tablePos);
   }

@@ -220,7 +220,7 @@ static public class AdminVerify
       && verifier.VerifyField(tablePos, 8 /*StartupErrorReaction*/, 1 /*common.scheduler.fbs.CurrentErrorReaction*/, 1, false)
       && verifier.VerifyField(tablePos, 10 /*TriggerSource*/, 1 /*common.scheduler.fbs.CurrentTrigger*/, 1, false)
       && verifier.VerifyField(tablePos, 12 /*ControlDebugType*/, 1 /*common.scheduler.controls.fbs.Controls*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 12 /*ControlDebugType*/, 14 /*ControlDebug*/, common.scheduler.controls.fbs.ControlsVerify.Verify, false)
+      && verifier.VerifyUnion(tablePos, 12 /*ControlDebugType*/, 14 /*ControlDebug*/, UnionTag.Verify(tablePos, 12, common.scheduler.controls.fbs.ControlsVerify.Verify), false)
       && verifier.VerifyTable(tablePos, 16 /*CpuInfo*/, common.scheduler.fbs2.CpuInfoVerify.Verify, false)
       && verifier.VerifyField(tablePos, 18 /*HardwareWatchdogRequired*/, 1 /*bool*/, 1, false)
       && verifier.VerifyField(tablePos, 20 /*WatchdogDefaultValue*/, 1 /*common.scheduler.fbs.CallableWdgConfig*/, 1, false)

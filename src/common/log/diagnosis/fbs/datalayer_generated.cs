@@ -180,7 +180,7 @@ static public class LogParametersVerify
       && verifier.VerifyField(tablePos, 20 /*LineNumber*/, 4 /*uint*/, 4, false)
       && verifier.VerifyString(tablePos, 22 /*DynamicDescription*/, false)
       && verifier.VerifyField(tablePos, 24 /*TimestampType*/, 1 /*Timestamp*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 24 /*TimestampType*/, 26 /*Timestamp*/, common.log.diagnosis.fbs.TimestampVerify.Verify, false)
+      && verifier.VerifyUnion(tablePos, 24 /*TimestampType*/, 26 /*Timestamp*/, UnionTag.Verify(tablePos, 24, common.log.diagnosis.fbs.TimestampVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

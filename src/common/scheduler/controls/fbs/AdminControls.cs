@@ -104,7 +104,7 @@ static public class AdminControlsVerify
   {
     return verifier.VerifyTableStart(tablePos)
       && verifier.VerifyField(tablePos, 4 /*ControlType*/, 1 /*Controls*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 4, 6, ControlsVerify.Verify, true)
+      && verifier.VerifyUnion(tablePos, 4, 6, UnionTag.Verify(tablePos, 4, ControlsVerify.Verify), true)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

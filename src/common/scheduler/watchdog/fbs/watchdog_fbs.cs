@@ -116,7 +116,7 @@ static public class WatchdogVerify
       && verifier.VerifyString(tablePos, 4 /*Name*/, false)
       && verifier.VerifyTable(tablePos, 6 /*Type*/, common.scheduler.watchdog.fbs.TypeVerify.Verify, false)
       && verifier.VerifyField(tablePos, 8 /*VariantType*/, 1 /*WatchdogVariant*/, 1, false)
-      && verifier.VerifyUnion(tablePos, 8 /*VariantType*/, 10 /*Variant*/, WatchdogVariantVerify.Verify, false)
+      && verifier.VerifyUnion(tablePos, 8 /*VariantType*/, 10 /*Variant*/, UnionTag.Verify(tablePos, 8, WatchdogVariantVerify.Verify), false)
       && verifier.VerifyTableEnd(tablePos);
   }
 }

@@ -1,13 +1,10 @@
-namespace comm.opcua.builtin
-{
-
 using global::Google.FlatBuffers;
 
 /// <summary>
-/// Verifier.VerifyUnion of Google.FlatBuffers 25.2.10 hands its action the byte found at the
-/// union's value slot (the low byte of the value offset) in place of the type tag, so a valid
-/// union is checked against the wrong member table. Wrapping the union verifier with Verify
-/// hands it the tag stored at the type slot instead.
+/// Verifier.VerifyUnion of Google.FlatBuffers 25.2.10 hands its action a byte read from the
+/// wrong place in place of the union's type tag, so a valid union is checked against the wrong
+/// member table, or not at all. Every union check in src/ wraps its union verifier with Verify,
+/// which hands it the tag stored at the type slot instead.
 /// </summary>
 public static class UnionTag
 {
@@ -23,6 +20,4 @@ public static class UnionTag
     int o = typeVOffset < bb.GetShort(vtable) ? bb.GetShort(vtable + typeVOffset) : 0;
     return o != 0 ? bb.Get((int)tablePos + o) : (byte)0;
   }
-}
-
 }
