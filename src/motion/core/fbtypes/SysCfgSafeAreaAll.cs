@@ -75,14 +75,4 @@ public class SysCfgSafeAreaAllT
   }
 }
 
-static public class SysCfgSafeAreaAllVerify
-{
-  static public bool Verify(Google.FlatBuffers.Verifier verifier, uint tablePos)
-  {
-    return verifier.VerifyTableStart(tablePos)
-      && verifier.VerifyVectorOfTables(tablePos, 4, SysCfgSafeAreaVerify.Verify, false /* SafeAreas */)
-      && verifier.VerifyTableEnd(tablePos);
-  }
-}
-
 }

@@ -9,6 +9,90 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
+public struct KinCmdMoveJumpData : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public static KinCmdMoveJumpData GetRootAsKinCmdMoveJumpData(ByteBuffer _bb) { return GetRootAsKinCmdMoveJumpData(_bb, new KinCmdMoveJumpData()); }
+  public static KinCmdMoveJumpData GetRootAsKinCmdMoveJumpData(ByteBuffer _bb, KinCmdMoveJumpData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
+  public static bool VerifyKinCmdMoveJumpData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmdMoveJumpDataVerify.Verify); }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public KinCmdMoveJumpData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public motion.core.fbtypes.KinCmdPosePair? CmdKinPose(int j) { int o = __p.__offset(4); return o != 0 ? (motion.core.fbtypes.KinCmdPosePair?)(new motion.core.fbtypes.KinCmdPosePair()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int CmdKinPoseLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public double StartHeight { get { int o = __p.__offset(6); return o != 0 ? __p.bb.GetDouble(o + __p.bb_pos) : (double)0.0; } }
+  public double MaxHeight { get { int o = __p.__offset(8); return o != 0 ? __p.bb.GetDouble(o + __p.bb_pos) : (double)0.0; } }
+  public double EndHeight { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetDouble(o + __p.bb_pos) : (double)0.0; } }
+  public motion.core.fbtypes.CoordSys CoordSys { get { int o = __p.__offset(12); return o != 0 ? (motion.core.fbtypes.CoordSys)__p.bb.GetSbyte(o + __p.bb_pos) : motion.core.fbtypes.CoordSys.UNDEF; } }
+  public motion.core.fbtypes.DynamicLimits? Lim { get { int o = __p.__offset(14); return o != 0 ? (motion.core.fbtypes.DynamicLimits?)(new motion.core.fbtypes.DynamicLimits()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+
+  public static Offset<motion.robotics.fbtypes.KinCmdMoveJumpData> CreateKinCmdMoveJumpData(FlatBufferBuilder builder,
+      VectorOffset cmdKinPoseOffset = default(VectorOffset),
+      double startHeight = 0.0,
+      double maxHeight = 0.0,
+      double endHeight = 0.0,
+      motion.core.fbtypes.CoordSys coordSys = motion.core.fbtypes.CoordSys.UNDEF,
+      Offset<motion.core.fbtypes.DynamicLimits> limOffset = default(Offset<motion.core.fbtypes.DynamicLimits>)) {
+    builder.StartTable(6);
+    KinCmdMoveJumpData.AddEndHeight(builder, endHeight);
+    KinCmdMoveJumpData.AddMaxHeight(builder, maxHeight);
+    KinCmdMoveJumpData.AddStartHeight(builder, startHeight);
+    KinCmdMoveJumpData.AddLim(builder, limOffset);
+    KinCmdMoveJumpData.AddCmdKinPose(builder, cmdKinPoseOffset);
+    KinCmdMoveJumpData.AddCoordSys(builder, coordSys);
+    return KinCmdMoveJumpData.EndKinCmdMoveJumpData(builder);
+  }
+
+  public static void StartKinCmdMoveJumpData(FlatBufferBuilder builder) { builder.StartTable(6); }
+  public static void AddCmdKinPose(FlatBufferBuilder builder, VectorOffset cmdKinPoseOffset) { builder.AddOffset(0, cmdKinPoseOffset.Value, 0); }
+  public static VectorOffset CreateCmdKinPoseVector(FlatBufferBuilder builder, Offset<motion.core.fbtypes.KinCmdPosePair>[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
+  public static void StartCmdKinPoseVector(FlatBufferBuilder builder, int numElems) { builder.StartVector(4, numElems, 4); }
+  public static void AddStartHeight(FlatBufferBuilder builder, double startHeight) { builder.AddDouble(1, startHeight, 0.0); }
+  public static void AddMaxHeight(FlatBufferBuilder builder, double maxHeight) { builder.AddDouble(2, maxHeight, 0.0); }
+  public static void AddEndHeight(FlatBufferBuilder builder, double endHeight) { builder.AddDouble(3, endHeight, 0.0); }
+  public static void AddCoordSys(FlatBufferBuilder builder, motion.core.fbtypes.CoordSys coordSys) { builder.AddSbyte(4, (sbyte)coordSys, 0); }
+  public static void AddLim(FlatBufferBuilder builder, Offset<motion.core.fbtypes.DynamicLimits> limOffset) { builder.AddOffset(5, limOffset.Value, 0); }
+  public static Offset<motion.robotics.fbtypes.KinCmdMoveJumpData> EndKinCmdMoveJumpData(FlatBufferBuilder builder) {
+    int o = builder.EndTable();
+    return new Offset<motion.robotics.fbtypes.KinCmdMoveJumpData>(o);
+  }
+  public static void FinishKinCmdMoveJumpDataBuffer(FlatBufferBuilder builder, Offset<motion.robotics.fbtypes.KinCmdMoveJumpData> offset) { builder.Finish(offset.Value); }
+  public static void FinishSizePrefixedKinCmdMoveJumpDataBuffer(FlatBufferBuilder builder, Offset<motion.robotics.fbtypes.KinCmdMoveJumpData> offset) { builder.FinishSizePrefixed(offset.Value); }
+  public KinCmdMoveJumpDataT UnPack() {
+    var _o = new KinCmdMoveJumpDataT();
+    this.UnPackTo(_o);
+    return _o;
+  }
+  public void UnPackTo(KinCmdMoveJumpDataT _o) {
+    _o.CmdKinPose = new List<motion.core.fbtypes.KinCmdPosePairT>();
+    for (var _j = 0; _j < this.CmdKinPoseLength; ++_j) {_o.CmdKinPose.Add(this.CmdKinPose(_j).HasValue ? this.CmdKinPose(_j).Value.UnPack() : null);}
+    _o.StartHeight = this.StartHeight;
+    _o.MaxHeight = this.MaxHeight;
+    _o.EndHeight = this.EndHeight;
+    _o.CoordSys = this.CoordSys;
+    _o.Lim = this.Lim.HasValue ? this.Lim.Value.UnPack() : null;
+  }
+  public static Offset<motion.robotics.fbtypes.KinCmdMoveJumpData> Pack(FlatBufferBuilder builder, KinCmdMoveJumpDataT _o) {
+    if (_o == null) return default(Offset<motion.robotics.fbtypes.KinCmdMoveJumpData>);
+    var _cmdKinPose = default(VectorOffset);
+    if (_o.CmdKinPose != null) {
+      var __cmdKinPose = new Offset<motion.core.fbtypes.KinCmdPosePair>[_o.CmdKinPose.Count];
+      for (var _j = 0; _j < __cmdKinPose.Length; ++_j) { __cmdKinPose[_j] = motion.core.fbtypes.KinCmdPosePair.Pack(builder, _o.CmdKinPose[_j]); }
+      _cmdKinPose = CreateCmdKinPoseVector(builder, __cmdKinPose);
+    }
+    var _lim = _o.Lim == null ? default(Offset<motion.core.fbtypes.DynamicLimits>) : motion.core.fbtypes.DynamicLimits.Pack(builder, _o.Lim);
+    return CreateKinCmdMoveJumpData(
+      builder,
+      _cmdKinPose,
+      _o.StartHeight,
+      _o.MaxHeight,
+      _o.EndHeight,
+      _o.CoordSys,
+      _lim);
+  }
+}
+
 public class KinCmdMoveJumpDataT
 {
   public List<motion.core.fbtypes.KinCmdPosePairT> CmdKinPose { get; set; }

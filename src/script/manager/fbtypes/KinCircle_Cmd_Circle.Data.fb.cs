@@ -3,6 +3,7 @@ namespace script.manager.fbtypes {
 using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
+using global::motion.core.fbtypes;
 
 public struct Cmd_KinCircle : IFlatbufferObject
 {

@@ -20,7 +20,7 @@ public struct KinCmdCircleDataPair : IFlatbufferObject
   public KinCmdCircleDataPair __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public double Value { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetDouble(o + __p.bb_pos) : (double)0.0; } }
-  public ExtCircleMeaning? ExtMeaning { get { int o = __p.__offset(6); ExtCircleMeaning? _o = new ExtCircleMeaning(); return o != 0 ? (ExtCircleMeaning?)_o.__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public ExtCircleMeaning? ExtMeaning { get { int o = __p.__offset(6); ExtCircleMeaning _o = new ExtCircleMeaning(); return o != 0 ? (ExtCircleMeaning?)_o.__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 
   public static Offset<KinCmdCircleDataPair> CreateKinCmdCircleDataPair(FlatBufferBuilder builder,
       double value = 0.0,
