@@ -17,7 +17,7 @@ public struct DeviceCharacteristics : IFlatbufferObject
   /// </summary>
   public static DeviceCharacteristics GetRootAsDeviceCharacteristics(ByteBuffer _bb, DeviceCharacteristics obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// The empty identifier and false mean no file identifier is checked and the buffer is not read
+  /// The null identifier and false mean no file identifier is checked and the buffer is not read
   /// as size-prefixed.
   /// </summary>
   public static bool VerifyDeviceCharacteristics(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, DeviceCharacteristicsVerify.Verify); }

@@ -11,7 +11,7 @@ public struct Scopes : IFlatbufferObject
   public static Scopes GetRootAsScopes(ByteBuffer _bb) { return GetRootAsScopes(_bb, new Scopes()); }
   public static Scopes GetRootAsScopes(ByteBuffer _bb, Scopes obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// The empty identifier skips the file identifier check, and false means the buffer has no size
+  /// The null identifier skips the file identifier check, and false means the buffer has no size
   /// prefix.
   /// </summary>
   public static bool VerifyScopes(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ScopesVerify.Verify); }

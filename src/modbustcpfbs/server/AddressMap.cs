@@ -20,7 +20,7 @@ public struct AddressMap : IFlatbufferObject
   /// </summary>
   public static AddressMap GetRootAsAddressMap(ByteBuffer _bb, AddressMap obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// The empty string means the file identifier is not checked. Size-prefixed buffers are rejected
+  /// The null identifier means the file identifier is not checked. Size-prefixed buffers are rejected
   /// because the flag passed is false.
   /// </summary>
   public static bool VerifyAddressMap(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AddressMapVerify.Verify); }

@@ -16,7 +16,7 @@ public struct Exceptions : IFlatbufferObject
   /// </summary>
   public static Exceptions GetRootAsExceptions(ByteBuffer _bb, Exceptions obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Passes an empty identifier with the check disabled, so buffers are accepted whatever their
+  /// Passes a null identifier with the check disabled, so buffers are accepted whatever their
   /// file identifier.
   /// </summary>
   public static bool VerifyExceptions(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ExceptionsVerify.Verify); }

@@ -22,7 +22,7 @@ public struct ServerDiagnosticsSummaryType : IFlatbufferObject
   /// </summary>
   public static ServerDiagnosticsSummaryType GetRootAsServerDiagnosticsSummaryType(ByteBuffer _bb, ServerDiagnosticsSummaryType obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// The empty identifier together with false checks the buffer as unprefixed with no file
+  /// The null identifier together with false checks the buffer as unprefixed with no file
   /// identifier. Call this before GetRoot on bytes from outside the process, because the accessors
   /// do no bounds checks of their own.
   /// </summary>

@@ -20,7 +20,7 @@ public struct AxsCfgFilter : IFlatbufferObject
   /// </summary>
   public static AxsCfgFilter GetRootAsAxsCfgFilter(ByteBuffer _bb, AxsCfgFilter obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Checks offsets and field sizes before any accessor is trusted. An empty identifier means no
+  /// Checks offsets and field sizes before any accessor is trusted. A null identifier means no
   /// file identifier is required.
   /// </summary>
   public static bool VerifyAxsCfgFilter(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgFilterVerify.Verify); }

@@ -20,7 +20,7 @@ public struct KinCmd2dCircleData : IFlatbufferObject
   /// </summary>
   public static KinCmd2dCircleData GetRootAsKinCmd2dCircleData(ByteBuffer _bb, KinCmd2dCircleData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Checks with an empty identifier, so no file identifier is required; returns false instead of
+  /// Checks with a null identifier, so no file identifier is required; returns false instead of
   /// throwing on malformed input, and should run before reading bytes from outside.
   /// </summary>
   public static bool VerifyKinCmd2dCircleData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmd2dCircleDataVerify.Verify); }

@@ -20,7 +20,7 @@ public struct KinCmd3dCircleData : IFlatbufferObject
   /// </summary>
   public static KinCmd3dCircleData GetRootAsKinCmd3dCircleData(ByteBuffer _bb, KinCmd3dCircleData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Uses an empty identifier, so no file identifier is required; returns false for malformed
+  /// Uses a null identifier, so no file identifier is required; returns false for malformed
   /// input, and should run before reading untrusted bytes.
   /// </summary>
   public static bool VerifyKinCmd3dCircleData(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCmd3dCircleDataVerify.Verify); }

@@ -16,7 +16,7 @@ public struct ExtMeaning : IFlatbufferObject
   /// </summary>
   public static ExtMeaning GetRootAsExtMeaning(ByteBuffer _bb, ExtMeaning obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// An empty identifier and false mean the buffer is checked with no file identifier and no size
+  /// A null identifier and false mean the buffer is checked with no file identifier and no size
   /// prefix.
   /// </summary>
   public static bool VerifyExtMeaning(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ExtMeaningVerify.Verify); }

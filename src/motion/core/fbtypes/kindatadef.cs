@@ -18,7 +18,7 @@ public struct KinCfg : IFlatbufferObject
   /// </summary>
   public static KinCfg GetRootAsKinCfg(ByteBuffer _bb, KinCfg obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// The empty identifier means no file identifier is checked, and false means the buffer is not
+  /// The null identifier means no file identifier is checked, and false means the buffer is not
   /// expected to carry a size prefix.
   /// </summary>
   public static bool VerifyKinCfg(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, KinCfgVerify.Verify); }

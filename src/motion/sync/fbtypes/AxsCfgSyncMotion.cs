@@ -20,7 +20,7 @@ public struct AxsCfgSyncMotion : IFlatbufferObject
   /// </summary>
   public static AxsCfgSyncMotion GetRootAsAxsCfgSyncMotion(ByteBuffer _bb, AxsCfgSyncMotion obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Empty identifier with the size-prefix flag off: this accepts only buffers finished with
+  /// Null identifier with the size-prefix flag off: this accepts only buffers finished with
   /// FinishAxsCfgSyncMotionBuffer, not the size-prefixed variant.
   /// </summary>
   public static bool VerifyAxsCfgSyncMotion(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AxsCfgSyncMotionVerify.Verify); }

@@ -21,7 +21,7 @@ public struct AxsCmdSyncGenericGearInPosData : IFlatbufferObject
   /// </summary>
   public static AxsCmdSyncGenericGearInPosData GetRootAsAxsCmdSyncGenericGearInPosData(ByteBuffer _bb, AxsCmdSyncGenericGearInPosData obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Checks the offsets and field sizes before any access. It passes an empty identifier and no
+  /// Checks the offsets and field sizes before any access. It passes a null identifier and no
   /// size prefix, so it only accepts buffers finished without an identifier by
   /// FinishAxsCmdSyncGenericGearInPosDataBuffer.
   /// </summary>

@@ -12,7 +12,7 @@ namespace script.manager.fbtypes
         public static cmd_AxsProbeEx GetRootAscmd_AxsProbeEx(ByteBuffer _bb, cmd_AxsProbeEx obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
         /// <summary>
         /// Checks bounds and field sizes before any getter is trusted. It expects an unprefixed
-        /// root offset and an empty file identifier, so buffers from
+        /// root offset and a null file identifier, so buffers from
         /// FinishSizePrefixedcmd_AxsProbeExBuffer fail here.
         /// </summary>
         public static bool Verifycmd_AxsProbeEx(ByteBuffer _bb) { Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, cmd_AxsProbeExVerify.Verify); }

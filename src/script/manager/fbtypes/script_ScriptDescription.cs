@@ -21,7 +21,7 @@ public struct ScriptDescription : IFlatbufferObject
   /// </summary>
   public static ScriptDescription GetRootAsScriptDescription(ByteBuffer _bb, ScriptDescription obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// The empty identifier with the size-prefix flag false means only plain, non-prefixed buffers
+  /// The null identifier with the size-prefix flag false means only plain, non-prefixed buffers
   /// are checked; all five fields are required, so a buffer missing any of them fails.
   /// </summary>
   public static bool VerifyScriptDescription(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ScriptDescriptionVerify.Verify); }

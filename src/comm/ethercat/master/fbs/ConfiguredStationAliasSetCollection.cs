@@ -16,7 +16,7 @@ public struct ConfiguredStationAliasSet : IFlatbufferObject
   public static ConfiguredStationAliasSet GetRootAsConfiguredStationAliasSet(ByteBuffer _bb) { return GetRootAsConfiguredStationAliasSet(_bb, new ConfiguredStationAliasSet()); }
   public static ConfiguredStationAliasSet GetRootAsConfiguredStationAliasSet(ByteBuffer _bb, ConfiguredStationAliasSet obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Passes an empty identifier and no size prefix, so the buffer must come from
+  /// Passes a null identifier and no size prefix, so the buffer must come from
   /// FinishConfiguredStationAliasSetBuffer, not the size-prefixed variant.
   /// </summary>
   public static bool VerifyConfiguredStationAliasSet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, ConfiguredStationAliasSetVerify.Verify); }

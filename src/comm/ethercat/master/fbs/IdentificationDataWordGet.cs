@@ -16,7 +16,7 @@ public struct IdentificationDataWordGet : IFlatbufferObject
   public static IdentificationDataWordGet GetRootAsIdentificationDataWordGet(ByteBuffer _bb) { return GetRootAsIdentificationDataWordGet(_bb, new IdentificationDataWordGet()); }
   public static IdentificationDataWordGet GetRootAsIdentificationDataWordGet(ByteBuffer _bb, IdentificationDataWordGet obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Checks the buffer from its root, with an empty file identifier and no size prefix, so it does
+  /// Checks the buffer from its root, with a null file identifier and no size prefix, so it does
   /// not apply to buffers finished with FinishSizePrefixed.
   /// </summary>
   public static bool VerifyIdentificationDataWordGet(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, IdentificationDataWordGetVerify.Verify); }

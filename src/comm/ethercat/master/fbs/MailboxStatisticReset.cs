@@ -20,7 +20,7 @@ public struct MailboxStatisticReset : IFlatbufferObject
   /// </summary>
   public static MailboxStatisticReset GetRootAsMailboxStatisticReset(ByteBuffer _bb, MailboxStatisticReset obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// The empty identifier means no file identifier is checked. Call this before reading bytes from
+  /// The null identifier means no file identifier is checked. Call this before reading bytes from
   /// outside, because the accessors themselves do no bounds checks.
   /// </summary>
   public static bool VerifyMailboxStatisticReset(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MailboxStatisticResetVerify.Verify); }

@@ -20,7 +20,7 @@ public struct MasterState : IFlatbufferObject
   /// </summary>
   public static MasterState GetRootAsMasterState(ByteBuffer _bb, MasterState obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Checks the whole buffer before it is read. The empty identifier means no file identifier is
+  /// Checks the whole buffer before it is read. The null identifier means no file identifier is
   /// required. Call this on untrusted bytes before GetRootAsMasterState.
   /// </summary>
   public static bool VerifyMasterState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, MasterStateVerify.Verify); }

@@ -17,7 +17,7 @@ public struct SlaveOnlineInfo : IFlatbufferObject
   /// </summary>
   public static SlaveOnlineInfo GetRootAsSlaveOnlineInfo(ByteBuffer _bb, SlaveOnlineInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Passes an empty identifier and false for the size prefix, so only unprefixed buffers verify
+  /// Passes a null identifier and false for the size prefix, so only unprefixed buffers verify
   /// here.
   /// </summary>
   public static bool VerifySlaveOnlineInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, SlaveOnlineInfoVerify.Verify); }

@@ -16,7 +16,7 @@ public struct TaskDefaultInfo : IFlatbufferObject
   /// </summary>
   public static TaskDefaultInfo GetRootAsTaskDefaultInfo(ByteBuffer _bb, TaskDefaultInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// The empty identifier skips the file identifier check; false means the buffer is not
+  /// The null identifier skips the file identifier check; false means the buffer is not
   /// size-prefixed.
   /// </summary>
   public static bool VerifyTaskDefaultInfo(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, TaskDefaultInfoVerify.Verify); }

@@ -13,7 +13,7 @@ public struct AdminControls : IFlatbufferObject
   public static AdminControls GetRootAsAdminControls(ByteBuffer _bb) { return GetRootAsAdminControls(_bb, new AdminControls()); }
   public static AdminControls GetRootAsAdminControls(ByteBuffer _bb, AdminControls obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Passes an empty identifier, so the buffer's file identifier is not checked; false means no
+  /// Passes a null identifier, so the buffer's file identifier is not checked; false means no
   /// size prefix is expected.
   /// </summary>
   public static bool VerifyAdminControls(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AdminControlsVerify.Verify); }

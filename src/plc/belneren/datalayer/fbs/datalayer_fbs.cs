@@ -16,7 +16,7 @@ public struct AppState : IFlatbufferObject
   /// </summary>
   public static AppState GetRootAsAppState(ByteBuffer _bb, AppState obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// The empty identifier means no file identifier is checked. false means the buffer is expected
+  /// The null identifier means no file identifier is checked. false means the buffer is expected
   /// without a size prefix.
   /// </summary>
   public static bool VerifyAppState(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AppStateVerify.Verify); }

@@ -13,7 +13,7 @@ namespace plc.belneren.datalayer.fbs
     /// </summary>
     public static AppReset GetRootAsAppReset(ByteBuffer _bb, AppReset obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
     /// <summary>
-    /// Checks bounds and alignment before any field is read; an empty identifier and false mean no
+    /// Checks bounds and alignment before any field is read; a null identifier and false mean no
     /// file identifier and no size prefix are expected.
     /// </summary>
     public static bool VerifyAppReset(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AppResetVerify.Verify); }
