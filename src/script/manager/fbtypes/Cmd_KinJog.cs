@@ -23,7 +23,7 @@ public struct Cmd_KinJog : IFlatbufferObject
   public double Dir(int j) { int o = __p.__offset(6); return o != 0 ? __p.bb.GetDouble(__p.__vector(o) + j * 8) : (double)0; }
   public int DirLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<double> GetDirBytes() { int o = __p.__offset(6); return o != 0 ? __p.__vector_as_span<double>(6, 8) : default(Span<double>); }
+  public Span<double> GetDirBytes() { return __p.__vector_as_span<double>(6, 8); }
 #else
   public ArraySegment<byte>? GetDirBytes() { return __p.__vector_as_arraysegment(6); }
 #endif
